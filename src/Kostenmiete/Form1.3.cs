@@ -1,0 +1,664 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Kostenmiete
+{
+    public partial class Form1 : Form
+    {
+        private void bUebernehmen_Click(object sender, EventArgs e)
+        {
+            var obj = true;
+            var flag = true;
+            var flag2 = false;
+            var pruefen = false;
+            var leeren = false;
+            var berechnen = false;
+            TableLayoutPanelCellPosition cellPosition;
+            cellPosition = tableLayoutPanel1.GetCellPosition(pAendern);
+            var row = cellPosition.Row;
+            if (tbAendern.Text == "")
+                MessageBox.Show("Bitte geben Sie eine Zahl ein", "Falsche Eingabe", MessageBoxButtons.OK);
+            else if (tbAendern.Text != "" && cbAendern.Text == "Prozent" && Module1.bo(tbAendern.Text, 0.0, 100.0) ||
+                     cbAendern.Text != "Prozent")
+            {
+                switch (row - 1)
+                {
+                    case 0:
+                        if (cbAendern.SelectedIndex == 0 && Convert.ToDouble(tbAendern.Text) > 100000.0)
+                        {
+                            flag = false;
+                            MessageBox.Show("Bitte geben Sie einen Wert zwischen 0 und 100.000 an", "Falsche Eingabe",
+                                MessageBoxButtons.OK);
+                        }
+                        else if (cbAendern.SelectedIndex == 1 &&
+                                 Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) > 100000.0)
+                        {
+                            MessageBox.Show("Die vorhandene Substanz darf maximal 100.000 €/m² betragen.", "Falsche Eingabe",
+                                MessageBoxButtons.OK);
+                            flag = false;
+                        }
+                        else if (cbAendern.SelectedIndex == 0)
+                        {
+                            m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month = Convert.ToDouble(tbAendern.Text);
+                            flag2 = true;
+                        }
+                        else if (cbAendern.SelectedIndex == 1)
+                        {
+                            m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month =
+                                Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text);
+                            flag2 = true;
+                        }
+
+                        if (cbGrund.SelectedIndex == 0 && tbGrund.Text != "")
+                        {
+                            if (Convert.ToDouble(tbGrund.Text) > m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month)
+                            {
+                                MessageBox.Show(
+                                    "Der Grundstückswert darf die vorhandene Substanz nicht übersteigen.", "Falsche Eingabe",
+                                    MessageBoxButtons.OK);
+                                tbGrund.Clear();
+                                m_pDaten.m_Bewirtschaftungskosten.GrundstuecksWert = 0.0;
+                            }
+                            else
+                            {
+                                m_pDaten.m_Bewirtschaftungskosten.GrundstuecksWert = Convert.ToDouble(tbGrund.Text);
+                            }
+                        }
+                        else if (cbGrund.SelectedIndex == 1 && tbGrund.Text != "")
+                        {
+                            if (Convert.ToDouble(tbGrund.Text) / Convert.ToDouble(tbGrundstueckFlaeche.Text) >
+                                m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month)
+                            {
+                                MessageBox.Show(
+                                    "Der Grundstückswert darf die vorhandene Substanz nicht übersteigen.", "Falsche Eingabe",
+                                    MessageBoxButtons.OK);
+                                tbGrund.Clear();
+                                m_pDaten.m_Bewirtschaftungskosten.GrundstuecksWert = 0.0;
+                            }
+                            else
+                            {
+                                m_pDaten.m_Bewirtschaftungskosten.GrundstuecksWert =
+                                    Convert.ToDouble(tbGrund.Text) / Convert.ToDouble(tbGrundstueckFlaeche.Text);
+                            }
+                        }
+
+                        pruefen = flag;
+                        leeren = !flag;
+                        break;
+                    case 1:
+                        if (cbAendern.SelectedIndex == 0)
+                        {
+                            var pDaten = m_pDaten;
+                            if (m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent +
+                                (pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + Convert.ToDouble(tbAendern.Text)) <= 100.0)
+                            {
+                                m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(tbAendern.Text);
+                                m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent = Convert.ToDouble(tbAendern.Text);
+
+                                flag2 = true;
+                            }
+                            else
+                            {
+                                MessageBox.Show(
+                                    "Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.",
+                                    "Eingabefehler", MessageBoxButtons.OK);
+                                break;
+                            }
+                        }
+                        else if (cbAendern.SelectedIndex == 2)
+                        {
+                            var num = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
+                                      m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                            var num2 = Convert.ToDouble((num).ToString());
+
+                            if (num2 >= 0.0 && num2 <= 100.0)
+                            {
+                                m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent =
+                                    Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
+                                    m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                                m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent =
+                                    m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent;
+                                flag2 = true;
+                            }
+                            else
+                            {
+                                MessageBox.Show(
+                                    "Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.",
+                                    "Eingabefehler", MessageBoxButtons.OK);
+                                leeren = true;
+                                break;
+                            }
+                        }
+                        else if (Module1.bo(
+                                     Convert.ToDouble(tbAendern.Text) / m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month *
+                                     100.0, 0.0, 100.0))
+                        {
+                            m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent =
+                                Convert.ToDouble(tbAendern.Text) / m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                            m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent =
+                                m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent;
+                            flag2 = true;
+                        }
+
+                        pruefen = true;
+                        if (tbAendernPerc2.Text != "Prozent")
+                        {
+                            var pDaten2 = m_pDaten;
+                            if (m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent +
+                                (pDaten2.m_Kredit.Substanz.Credit_1.Sum.percent +
+                                 Convert.ToDouble(tbAendernPerc2.Text)) <= 100.0)
+                            {
+                                m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(tbAendernPerc2.Text);
+                            }
+                            else
+                            {
+                                Module1.bn(
+                                    "Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.",
+                                    "Eingabefehler");
+                                break;
+                            }
+                        }
+
+                        if (!(tbAendernPerc3.Text != "Prozent"))
+                            break;
+                        var pDaten3 = m_pDaten;
+                        if (m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + (pDaten3.m_Kredit.Substanz.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <= 100.0)
+                            m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(tbAendernPerc3.Text);
+                        else
+                            Module1.bn("Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.", "Eingabefehler");
+                        break;
+                    case 5:
+                        m_pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent = Convert.ToDouble(tbAendern.Text);
+                        if (tbAendernPerc2.Text != "Prozent")
+                            m_pDaten.m_Kredit.Substanz.Credit_2.Zins.percent = Convert.ToDouble(tbAendernPerc2.Text);
+                        if (tbAendernPerc3.Text != "Prozent")
+                            m_pDaten.m_Kredit.Substanz.Credit_3.Zins.percent = Convert.ToDouble(tbAendernPerc3.Text);
+                        m_pDaten.m_Kredit.Substanz.Credit_1.Zins.percent = Convert.ToDouble(tbAendern.Text);
+                        berechnen = true;
+                        break;
+                    case 6:
+                        flag = false;
+                        if (Module1.bo(tbAendern.Text, 0.1, 100.0))
+                        {
+                            m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
+                            flag = true;
+                        }
+
+                        if (tbAendernPerc2.Text != "Prozent" && Module1.bo(tbAendernPerc2.Text, 0.1, 100.0))
+                        {
+                            flag = true;
+                            m_pDaten.m_Kredit.Substanz.Credit_2.Tilgung.percent = Convert.ToDouble(tbAendernPerc2.Text);
+                        }
+
+                        if (tbAendernPerc3.Text != "Prozent" && Module1.bo(tbAendernPerc3.Text, 0.1, 100.0))
+                        {
+                            m_pDaten.m_Kredit.Substanz.Credit_3.Tilgung.percent = Convert.ToDouble(tbAendernPerc3.Text);
+                            flag = true;
+                        }
+
+                        m_pDaten.m_Kredit.Substanz.Credit_1.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
+                        flag2 = true;
+                        pruefen = flag;
+                        leeren = !flag;
+                        break;
+                    case 9:
+                        var pDaten4 = m_pDaten;
+                        pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(tbAendern.Text);
+                        berechnen = true;
+                        if (!keineRücklage)
+                            break;
+                        pDaten4.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent =
+                            pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent;
+                        break;
+                    case 10:
+                        if (Convert.ToDouble(tbAendern.Text) == 0.0)
+                        {
+                            var pDaten5 = m_pDaten;
+                            if (pDaten5.m_Bewirtschaftungskosten.AbschreibungHGB.percent == 0.0)
+                            {
+                                keineRücklage = true;
+                                pDaten5.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent =
+                                    pDaten5.m_VorhandeneSubstanz.Eigenkapital.percent;
+                                berechnen = true;
+                                break;
+                            }
+
+                            Module1.bn("Bitte setzen Sie die Abschreibung nach HGB erst auf 0 %.", "Eingabefehler");
+                            break;
+                        }
+
+                        if (Module1.bo(tbAendern.Text, 0.01, 100.0))
+                        {
+                            keineRücklage = false;
+                            m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = Convert.ToDouble(tbAendern.Text);
+                            berechnen = true;
+                            break;
+                        }
+
+                        leeren = true;
+                        break;
+                    case 14:
+                        if (cbAendern.SelectedIndex == 0 && Convert.ToDouble(tbAendern.Text) > 100000.0)
+                        {
+                            Module1.bn("Bitte geben Sie einen Wert zwischen 0 und 100.000 an", "Falsche Eingabe");
+                            leeren = true;
+                            break;
+                        }
+
+                        if (cbAendern.SelectedIndex == 1 &&
+                            Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) > 100000.0)
+                        {
+                            Module1.bn("Der Investitionsaufwand darf maximal 100.000 €/m² betragen.", "Falsche Eingabe");
+                            break;
+                        }
+
+                        if (cbAendern.SelectedIndex == 0)
+                        {
+                            m_pDaten.m_Investitionsaufwand.Substanz.Sum.month = Convert.ToDouble(tbAendern.Text);
+                            berechnen = true;
+                            break;
+                        }
+
+                        if (cbAendern.SelectedIndex != 1)
+                            break;
+                        m_pDaten.m_Investitionsaufwand.Substanz.Sum.month =
+                            Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text);
+                        berechnen = true;
+                        break;
+                    case 15:
+                        //Berechung des FKapitals;
+                        if (cbAendern.SelectedIndex == 0)
+                        {
+                            var pDaten6 = m_pDaten;
+                            if (m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent +
+                                (pDaten6.m_Kredit.Investition.Credit_2.Sum.percent + Convert.ToDouble(tbAendern.Text)) <=
+                                100.0)
+                            {
+                                m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent =
+                                    Convert.ToDouble(tbAendern.Text);
+                                m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent = Convert.ToDouble(tbAendern.Text);
+                                flag2 = true;
+                            }
+                            else
+                            {
+                                Module1.bn(
+                                    "Die Summe des Fremdkapitalanteils des Investitionsaufwandes darf 100% nicht übersteigen.",
+                                    "Eingabefehler");
+                                break;
+                            }
+                        }
+                        else if (cbAendern.SelectedIndex == 2)
+                        {
+                            var num2 = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
+                                       m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+
+                            if (Module1.bo(num2.ToString(), 0.0, 100.0, true))
+                            {
+                                var pDaten7 = m_pDaten;
+                                pDaten7.m_Investitionsaufwand.Substanz.FKapital.percent =
+                                    Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
+                                    pDaten7.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                                pDaten7.m_Kredit.Investition.Credit_1.Sum.percent =
+                                    pDaten7.m_Investitionsaufwand.Substanz.FKapital.percent;
+                                flag2 = true;
+                            }
+                            else
+                            {
+                                Module1.bn(
+                                    "Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.",
+                                    "Eingabefehler");
+                                leeren = true;
+                                break;
+                            }
+                        }
+                        else if (Module1.bo(
+                                     Convert.ToDouble(tbAendern.Text) / m_pDaten.m_Investitionsaufwand.Substanz.Sum.month *
+                                     100.0, 0.0, 100.0))
+                        {
+                            var pDaten8 = m_pDaten;
+                            pDaten8.m_Investitionsaufwand.Substanz.FKapital.percent =
+                                Convert.ToDouble(tbAendern.Text) / pDaten8.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                            pDaten8.m_Kredit.Investition.Credit_1.Sum.percent =
+                                pDaten8.m_Investitionsaufwand.Substanz.FKapital.percent;
+                            flag2 = true;
+                        }
+
+                        //Berechnung des FKapitals Ende;
+                        pruefen = true;
+                        if (tbAendernPerc2.Text != "Prozent")
+                        {
+                            var pDaten9 = m_pDaten;
+                            if (m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent +
+                                (pDaten9.m_Kredit.Investition.Credit_1.Sum.percent +
+                                 Convert.ToDouble(tbAendernPerc2.Text)) <= 100.0)
+                            {
+                                m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent =
+                                    Convert.ToDouble(tbAendernPerc2.Text);
+                            }
+                            else
+                            {
+                                Module1.bn(
+                                    "Die Summe des Fremdkapitalanteils des Investitionsaufwandes darf 100% nicht übersteigen.",
+                                    "Eingabefehler");
+                                break;
+                            }
+                        }
+
+                        if (!(tbAendernPerc3.Text != "Prozent"))
+                            break;
+                        var pDaten10 = m_pDaten;
+                        if (m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent +
+                            (pDaten10.m_Kredit.Investition.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <=
+                            100.0)
+                            m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(tbAendernPerc3.Text);
+                        else
+                            Module1.bn(
+                                "Die Summe des Fremdkapitalanteils des Investitionsaufwandes darf 100% nicht übersteigen.",
+                                "Eingabefehler");
+                        break;
+                    case 19:
+                        m_pDaten.m_Investitionsaufwand.Annuitaet.Zins.percent = Convert.ToDouble(tbAendern.Text);
+                        if (tbAendernPerc2.Text != "Prozent")
+                            m_pDaten.m_Kredit.Investition.Credit_2.Zins.percent = Convert.ToDouble(tbAendernPerc2.Text);
+                        if (tbAendernPerc3.Text != "Prozent")
+                            m_pDaten.m_Kredit.Investition.Credit_3.Zins.percent = Convert.ToDouble(tbAendernPerc3.Text);
+                        m_pDaten.m_Kredit.Investition.Credit_1.Zins.percent = Convert.ToDouble(tbAendern.Text);
+                        berechnen = true;
+                        break;
+                    case 20:
+                        flag = false;
+                        if (Module1.bo(tbAendern.Text, 0.1, 100.0))
+                        {
+                            m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
+                            flag = true;
+                        }
+
+                        if (tbAendernPerc2.Text != "Prozent" && Module1.bo(tbAendernPerc2.Text, 0.1, 100.0))
+                        {
+                            flag = true;
+                            m_pDaten.m_Kredit.Investition.Credit_2.Tilgung.percent = Convert.ToDouble(tbAendernPerc2.Text);
+                        }
+
+                        if (tbAendernPerc3.Text != "Prozent" && Module1.bo(tbAendernPerc3.Text, 0.1, 100.0))
+                        {
+                            m_pDaten.m_Kredit.Investition.Credit_3.Tilgung.percent = Convert.ToDouble(tbAendernPerc3.Text);
+                            flag = true;
+                        }
+
+                        m_pDaten.m_Kredit.Investition.Credit_1.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
+                        flag2 = true;
+                        pruefen = flag;
+                        leeren = !flag;
+                        break;
+                    case 23:
+                        m_pDaten.m_Investitionsaufwand.Eigenkapital.percent = Convert.ToDouble(tbAendern.Text);
+                        berechnen = true;
+                        break;
+                    case 24:
+                        if (Module1.bo(tbAendern.Text, 0.01, 100.0))
+                        {
+                            m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = Convert.ToDouble(tbAendern.Text);
+                            berechnen = true;
+                            break;
+                        }
+
+                        leeren = true;
+                        break;
+                    case 28:
+                        if (cbAendern.SelectedIndex == 0 && Module1.bo(tbAendern.Text, 0.0, 100.0, true))
+                        {
+                            m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.percent = Convert.ToDouble(tbAendern.Text);
+                            berechnen = true;
+                            break;
+                        }
+
+                        if (cbAendern.SelectedIndex == 1)
+                        {
+                            var num3 = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar + 0.04;
+                            if (Module1.bo(num3.ToString(""), 0.0, 100.0, true))
+                            {
+                                berechnen = true;
+                                if (!(Convert.ToDouble(tbAendern.Text) != 0.0))
+                                {
+                                    m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.percent = 0.0;
+                                    break;
+                                }
+
+                                var pDaten11 = m_pDaten;
+                                pDaten11.m_Bewirtschaftungskosten.Mietausfallwagnis.percent =
+                                    Convert.ToDouble(tbAendern.Text) * 100.0 / pDaten11.m_Ergebnis.CalcVar + 0.04;
+                                break;
+                            }
+                        }
+
+                        if (cbAendern.SelectedIndex == 2)
+                        {
+                            var num4 = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar / 12.0 +
+                                       0.04;
+                            if (Module1.bo(num4.ToString(""), 0.0, 100.0, true))
+                            {
+                                berechnen = true;
+                                if (Convert.ToDouble(tbAendern.Text) != 0.0)
+                                {
+                                    var pDaten12 = m_pDaten;
+                                    pDaten12.m_Bewirtschaftungskosten.Mietausfallwagnis.percent =
+                                        Convert.ToDouble(tbAendern.Text) * 100.0 / pDaten12.m_Ergebnis.CalcVar / 12.0 +
+                                        0.04;
+                                    break;
+                                }
+
+                                m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.percent = 0.0;
+                                break;
+                            }
+                        }
+
+                        leeren = true;
+                        if (cbAendern.SelectedIndex != 2 && cbAendern.SelectedIndex != 1)
+                            break;
+                        Module1.bn("Das Mietausfallwagnis darf 100 % nicht übersteigen", "Eingabefehler");
+                        break;
+                    case 30:
+                        if (cbAendern.SelectedIndex == 0 && Module1.bo(tbAendern.Text, 0.0, 100.0, true))
+                        {
+                            m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
+                                Convert.ToDouble(tbAendern.Text);
+                            berechnen = true;
+                            break;
+                        }
+
+                        if (cbAendern.SelectedIndex == 1)
+                        {
+                            var pDaten13 = m_pDaten;
+                            var num5 = Convert.ToDouble(tbAendern.Text) * 100.0 * 12.0 /
+                                       (pDaten13.m_Investitionsaufwand.Substanz.Sum.month +
+                                        pDaten13.m_VorhandeneSubstanz.Substanz.Sum.month);
+                            if (Module1.bo(num5.ToString(""), 0.0, 100.0, true))
+                            {
+                                var pDaten14 = m_pDaten;
+                                pDaten14.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
+                                    Convert.ToDouble(tbAendern.Text) * 100.0 * 12.0 /
+                                    (pDaten14.m_Investitionsaufwand.Substanz.Sum.month +
+                                     pDaten14.m_VorhandeneSubstanz.Substanz.Sum.month);
+                                berechnen = true;
+                                break;
+                            }
+                        }
+
+                        if (cbAendern.SelectedIndex == 2)
+                        {
+                            var pDaten15 = m_pDaten;
+                            var num6 = Convert.ToDouble(tbAendern.Text) * 100.0 /
+                                       (pDaten15.m_Investitionsaufwand.Substanz.Sum.month +
+                                        pDaten15.m_VorhandeneSubstanz.Substanz.Sum.month);
+                            if (Module1.bo(num6.ToString(""), 0.0, 100.0, true))
+                            {
+                                var pDaten16 = m_pDaten;
+                                pDaten16.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
+                                    Convert.ToDouble(tbAendern.Text) * 100.0 /
+                                    (pDaten16.m_Investitionsaufwand.Substanz.Sum.month +
+                                     pDaten16.m_VorhandeneSubstanz.Substanz.Sum.month);
+                                berechnen = true;
+                                break;
+                            }
+                        }
+
+                        leeren = true;
+                        if (cbAendern.SelectedIndex != 2 && cbAendern.SelectedIndex != 1)
+                            break;
+                        Module1.bn("Der Instandhaltungsaufwand darf 100 % nicht übersteigen", "Eingabefehler");
+                        break;
+                    case 32:
+                        if (cbAendern.SelectedIndex == 0 && Module1.bo(tbAendern.Text, 0.0, 100000.0))
+                        {
+                            m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum = Convert.ToDouble(tbAendern.Text);
+                            berechnen = true;
+                            break;
+                        }
+
+                        if (cbAendern.SelectedIndex == 1)
+                        {
+                            var num7 = Convert.ToDouble(tbAendern.Text) *
+                                       m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr * 12.0;
+                            if (Module1.bo(num7.ToString(""), 0.0, 100000.0, true))
+                            {
+                                var pDaten17 = m_pDaten;
+                                pDaten17.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
+                                    Convert.ToDouble(tbAendern.Text) * pDaten17.m_Bewirtschaftungskosten.DurchWohnraumGr *
+                                    12.0;
+                                berechnen = true;
+                                break;
+                            }
+                        }
+
+                        if (cbAendern.SelectedIndex == 2)
+                        {
+                            var num8 = Convert.ToDouble(tbAendern.Text) *
+                                       m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr;
+                            if (Module1.bo(num8.ToString(""), 0.0, 100000.0, true))
+                            {
+                                var pDaten18 = m_pDaten;
+                                pDaten18.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
+                                    Convert.ToDouble(tbAendern.Text) *
+                                    pDaten18.m_Bewirtschaftungskosten.DurchWohnraumGr;
+                                berechnen = true;
+                                break;
+                            }
+                        }
+
+                        leeren = true;
+                        if (cbAendern.SelectedIndex != 2 && cbAendern.SelectedIndex != 1)
+                            break;
+                        Module1.bn("Der Verwaltungsaufwand p.a. pro WE darf 100000 € nicht übersteigen.", "Eingabefehler");
+                        break;
+                    case 34:
+                        if (!Module1.bo(tbAendern.Text, 0.1, 100000.0))
+                        {
+                            leeren = true;
+                            break;
+                        }
+                        m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr = Convert.ToDouble(tbAendern.Text);
+                        berechnen = true;
+                        break;
+                    case 39:
+                        if (cbAendern.SelectedIndex != 0 || !Module1.bo(tbAendern.Text, 0.0, 100.0, true))
+                            break;
+                        m_pDaten.m_Bewirtschaftungskosten.AbschreibungHGB.percent =
+                            Convert.ToDouble(tbAendern.Text);
+                        berechnen = true;
+                        break;
+                }
+
+                if (leeren)
+                {
+                    tbAendern.Clear();
+                    tbAendern.Select();
+                }
+                else if (berechnen || pruefen && flag2 == obj)
+                {
+                    m_pDaten.calcVorhandeneSubstanz();
+                    m_pDaten.calcInvestitionsAufwand();
+                    m_pDaten.calcBewirtschaftungskosten();
+                    m_pDaten.calcErgebnis();
+                    bBerechnen.PerformClick();
+                    pAendern.Visible = false;
+                }
+            }
+
+            tbAendern.Clear();
+            tbAendern.Select();
+        }
+
+        private void bOAbbruch_Click(object sender, EventArgs e)
+        {
+            var text = "Abbruch";
+            if (MessageBox.Show("Wollen Sie wirklich die Schritt für Schritt Anleitung abbrechen?", text,
+                MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            var panel = pSchritt;
+            panel.Dock = DockStyle.None;
+            var size = new Size(0, 0);
+            panel.Size = size;
+            hilfeToolStripMenuItem.Text = "Anleitung";
+            hilfeToolStripMenuItem.Visible = true;
+            kontaktToolStripMenuItem.Visible = true;
+            var pDatenTemp = m_pDatenTemp;
+            m_pDaten = pDatenTemp;
+            var disposable = pDatenTemp as IDisposable;
+            if (disposable == null) return;
+            disposable.Dispose();
+        }
+
+        private void zurückToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var obj = true;
+            dateiSpeichernToolStripMenuItem.Visible = false;
+            dateiÖffnenToolStripMenuItem.Visible = false;
+            hilfeToolStripMenuItem.Visible = true;
+            kontaktToolStripMenuItem.Visible = true;
+            NameToolStripMenuItem.Visible = false;
+            Form2.Hide();
+            var panel = PRechnung;
+            panel.Dock = DockStyle.None;
+            var size = new Size(0, 0);
+            panel.Size = size;
+            zurückToolStripMenuItem.Visible = false;
+            druckenToolStripMenuItem.Visible = false;
+            hilfeToolStripMenuItem.Text = "Anleitung";
+            hilfeToolStripMenuItem.Visible = true;
+            size = new Size(1000, 700);
+            ClientSize = size;
+            if (fVollbild.m_shown != obj)
+                return;
+            var primaryScreen = Screen.PrimaryScreen;
+            var bounds = Screen.PrimaryScreen.Bounds;
+            var point = new Point((primaryScreen.Bounds.Width - Width) / 2, (bounds.Height - Height) / 2);
+            Location = point;
+        }
+
+        private void bPlus_Click(object sender, EventArgs e)
+        {
+            var cellPosition = new TableLayoutPanelCellPosition();
+            cellPosition = tableLayoutPanel1.GetCellPosition(pAendern);
+            var row = cellPosition.Row;
+            switch (row)
+            {
+                case 2:
+                case 6:
+                case 7:
+                    var pDaten2 = m_pDaten;
+                    var substanz = pDaten2.m_Kredit.Substanz.CreditCount;
+                    if (substanz != 3)
+                        pDaten2.m_Kredit.Substanz.CreditCount = substanz + 1;
+                    return;
+                case 16:
+                case 20:
+                case 21:
+                    var pDaten = m_pDaten;
+                    var investition = pDaten.m_Kredit.Investition.CreditCount;
+                    if (investition != 3)
+                        pDaten.m_Kredit.Investition.CreditCount = investition + 1;
+                    return;
+            }
+        }
+    }
+}
