@@ -14,7 +14,7 @@ namespace Kostenmiete
         private void Form1_Load(object sender, EventArgs e)
         {
             this.Visible = false;
-            Application.Run(new Willkommen());
+            frmWillkommen.ShowDialog();
 
             m_pDaten = new CDaten();
             m_pDaten.calcVorhandeneSubstanz();

@@ -1,0 +1,44 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Kostenmiete
+{
+    //Hilfsfunktionen: Eingabeprüfung, Meldung und Datumsstempel
+    internal static class Module1
+    {
+        //Prüft, ob der Text eine Zahl von min bis max ist; sonst Meldung mit dem erlaubten Bereich
+        public static bool bo(string text, double min, double max)
+        {
+            return bo(text, min, max, false);
+        }
+
+        public static bool bo(double wert, double min, double max)
+        {
+            return bo(wert.ToString(CultureInfo.CurrentCulture), min, max, false);
+        }
+
+        //ohneMeldung = true: nur prüfen, der Aufrufer meldet selbst
+        public static bool bo(string text, double min, double max, bool ohneMeldung)
+        {
+            double wert;
+            if (double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert) && wert >= min && wert <= max)
+                return true;
+
+            if (!ohneMeldung)
+                bn("Bitte geben Sie einen Wert zwischen " + min + " und " + max + " ein.", "Falsche Eingabe");
+            return false;
+        }
+
+        public static void bn(string text, string caption)
+        {
+            MessageBox.Show(text, caption, MessageBoxButtons.OK);
+        }
+
+        //Datumsstempel am Anfang eines Dateinamens
+        public static string bp()
+        {
+            return DateTime.Now.ToString("yyyy-MM-dd");
+        }
+    }
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Kostenmiete.Tests
+{
+    // Startet das Programm über seinen Einstiegspunkt (Main) auf einem eigenen STA-Thread
+    // und bedient es wie ein Anwender: Knöpfe, Textfelder, Menü und modale Dialoge.
+    internal sealed class Sitzung : IDisposable
+    {
+        private readonly Thread ui;
+        public Form1 Form { get; private set; }
+
+        public Sitzung(bool willkommenSchliessen = true)
+        {
+            ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, new object[0]));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            Form = (Form1)Warte(() => Formulare().OfType<Form1>().FirstOrDefault());
+            if (willkommenSchliessen)
+                Antworte("Willkommen", "Starten");
+        }
+
+        public static Form[] Formulare()
+        {
+            try { return Application.OpenForms.Cast<Form>().ToArray(); }
+            catch (InvalidOperationException) { return new Form[0]; }
+        }
+
+        public static T Warte<T>(Func<T> wert, int ms = 15000) where T : class
+        {
+            for (int i = 0; i < ms / 20; i++)
+            {
+                T t = wert();
+                if (t != null) return t;
+                Thread.Sleep(20);
+            }
+            throw new TimeoutException("Gewartet ohne Ergebnis");
+        }
+
+        public static void WarteBis(Func<bool> bedingung, int ms = 15000)
+        {
+            Warte(() => bedingung() ? "" : null, ms);
+        }
+
+        // Ein offener Dialog (Meldung, Datei-, Druckdialog) mit diesem Titel
+        public Form Dialog(string titel)
+        {
+            return Warte(() => Formulare().FirstOrDefault(f => f != Form && f.Visible && f.Text == titel && f.Modal));
+        }
+
+        // Beantwortet den Dialog mit dem Knopf, wie ein Anwender ihn klickt
+        public void Antworte(string titel, string knopf)
+        {
+            Form dialog = Dialog(titel);
+            Button b = Alle(dialog).OfType<Button>().First(x => x.Text == knopf);
+            dialog.BeginInvoke((Action)b.PerformClick);
+            WarteBis(() => !Formulare().Contains(dialog));
+        }
+
+        // Führt die Aktion auf dem Oberflächen-Thread aus; kehrt zurück, wenn sie fertig ist oder einen Dialog öffnet
+        public void Tue(Action aktion)
+        {
+            bool fertig = false;
+            Form.BeginInvoke((Action)(() => { aktion(); fertig = true; }));
+            WarteBis(() => fertig || Formulare().Any(f => f.Modal && f.Visible && f != Form));
+        }
+
+        public T Lies<T>(Func<T> wert)
+        {
+            return (T)Form.Invoke(wert);
+        }
+
+        public Control C(string name)
+        {
+            return Lies(() => Form.Controls.Find(name, true).First());
+        }
+
+        public void Klick(string name)
+        {
+            Control c = C(name);
+            Tue(() => ((Button)c).PerformClick());
+        }
+
+        public void Menue(string name)
+        {
+            Tue(() => ((ToolStripMenuItem)Form.MainMenuStrip.Items[name]).PerformClick());
+        }
+
+        public void Schreibe(string name, string text)
+        {
+            Control c = C(name);
+            Tue(() => c.Text = text);
+        }
+
+        public string Text(string name)
+        {
+            Control c = C(name);
+            return Lies(() => c.Text);
+        }
+
+        // Löst das Ereignis aus, das die Maus beim Verweilen über dem Steuerelement auslöst
+        public void Verweile(string name)
+        {
+            Control c = C(name);
+            MethodInfo hover = typeof(Control).GetMethod("OnMouseHover", BindingFlags.NonPublic | BindingFlags.Instance);
+            Tue(() => hover.Invoke(c, new object[] { EventArgs.Empty }));
+        }
+
+        public static Control[] Alle(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alle(x))).ToArray();
+        }
+
+        // Wählt im Ändern-Fenster die Einheit und übernimmt den Wert, wie ein Anwender es tut
+        public void Aendere(string knopf, string wert, int einheit = 0)
+        {
+            Klick(knopf);
+            ComboBox cb = (ComboBox)C("cbAendern");
+            Tue(() => cb.SelectedIndex = einheit);
+            Schreibe("tbAendern", wert);
+            Klick("bUebernehmen");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Formulare().Where(f => f.Modal))
+                f.BeginInvoke((Action)f.Close);
+            if (Formulare().Contains(Form))
+                Form.BeginInvoke((Action)Form.Close);
+            ui.Join(10000);
+        }
+    }
+}
