@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -25,6 +26,41 @@ namespace Kostenmiete
 
             hasMorePages = false;
             e.HasMorePages = hasMorePages;
+        }
+
+        // Mono zeichnet bei Refresh() nur die direkten Kinder des Formulars neu: Überschrift und Übersicht
+        // werden mit dem Schritt-Panel gezeichnet. Springt pSchritt_Paint dabei zu einem anderen Schritt,
+        // wird das Panel für diesen Schritt noch einmal gezeichnet.
+        private void pSchritt_Gezeichnet(object sender, PaintEventArgs e)
+        {
+            lOUeberschrift.Invalidate();
+            pOverview.Invalidate();
+            if (gezeichneterSchritt != SchrittZaehler)
+            {
+                gezeichneterSchritt = SchrittZaehler;
+                BeginInvoke(new MethodInvoker(pSchritt.Invalidate));
+            }
+        }
+
+        private int gezeichneterSchritt = -1;
+
+        // Mono lädt ein Formular erneut, wenn es sein Fenster neu erzeugt (Vollbild setzt MdiParent);
+        // .NET lädt es einmal. Form1_Load zeigt das Begrüßungsfenster und beginnt eine neue Rechnung.
+        private void Form1_Laden(object sender, EventArgs e)
+        {
+            if (!geladen)
+            {
+                geladen = true;
+                Form1_Load(sender, e);
+            }
+        }
+
+        private bool geladen;
+
+        // Ein weiteres Darlehen vergrößert das Ändern-Fenster erst, wenn pAendern_Paint es neu zeichnet
+        private void bPlus_Gedrueckt(object sender, EventArgs e)
+        {
+            pAendern.Invalidate();
         }
     }
 }

@@ -508,7 +508,7 @@ namespace Kostenmiete
 
 						lOEinheit.Text = "Prozent";
 
-						VorhSubEK100 = false;
+						InvestEK100 = false;
 						//------------------------------------------------------------------------------------------------------
 
 					}
@@ -528,7 +528,7 @@ namespace Kostenmiete
 
 						lOEinheit.Text = "Prozent";
 
-						VorhSubEK100 = false;
+						InvestEK100 = false;
 						rbONein.Checked = false;
 
 						//------------------------------------------------------------------------------------------------------
@@ -541,7 +541,7 @@ namespace Kostenmiete
 						rbOJa.Checked = false;
 						label27.Visible = false;
 
-						VorhSubEK100 = true;
+						InvestEK100 = true;
 
 						lOEinheit.Text = "Prozent";
 						//------------------------------------------------------------------------------------------------------

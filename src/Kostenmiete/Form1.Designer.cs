@@ -1600,6 +1600,7 @@ namespace Kostenmiete
             this.bPlus.Text = "+";
             this.bPlus.UseVisualStyleBackColor = true;
             this.bPlus.Click += new System.EventHandler(this.bPlus_Click);
+            this.bPlus.Click += new System.EventHandler(this.bPlus_Gedrueckt);
             this.bPlus.MouseHover += new System.EventHandler(this.Uebersicht_MouseHover);
             this.bPlus.MouseLeave += new System.EventHandler(this.label1_MouseLeave);
             this.bPlus.Name = "bPlus";
@@ -2126,6 +2127,7 @@ namespace Kostenmiete
             this.pSchritt.Location = new System.Drawing.Point(0, 24);
             this.pSchritt.Size = new System.Drawing.Size(0, 0);
             this.pSchritt.Paint += new System.Windows.Forms.PaintEventHandler(this.pSchritt_Paint);
+            this.pSchritt.Paint += new System.Windows.Forms.PaintEventHandler(this.pSchritt_Gezeichnet);
             this.pSchritt.Name = "pSchritt";
             // 
             // openFileDialog1
@@ -2151,11 +2153,10 @@ namespace Kostenmiete
             this.MainMenuStrip = this.menuStrip1;
             this.MaximizeBox = false;
             this.Name = "Form1";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Kostenmietenrechner";
             this.Activated += new System.EventHandler(this.Form1_Activated);
             this.Deactivate += new System.EventHandler(this.Form1_Deactivate);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Form1_Laden);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.pSchritt.ResumeLayout(false);

@@ -57,21 +57,46 @@ namespace Kostenmiete.Tests
         {
             Form dialog = Dialog(titel);
             Button b = Alle(dialog).OfType<Button>().First(x => x.Text == knopf);
-            dialog.BeginInvoke((Action)b.PerformClick);
+            Auf(dialog, b.PerformClick);
             WarteBis(() => !Formulare().Contains(dialog));
+            WarteBis(() => offen == 0 || DialogOffen());
+        }
+
+        private volatile int offen;
+
+        public bool DialogOffen()
+        {
+            return Formulare().Any(f => f.Modal && f.Visible && f != Form);
         }
 
         // Führt die Aktion auf dem Oberflächen-Thread aus; kehrt zurück, wenn sie fertig ist oder einen Dialog öffnet
         public void Tue(Action aktion)
         {
-            bool fertig = false;
-            Form.BeginInvoke((Action)(() => { aktion(); fertig = true; }));
-            WarteBis(() => fertig || Formulare().Any(f => f.Modal && f.Visible && f != Form));
+            offen++;
+            Auf(Form, () => { try { aktion(); } finally { offen--; } });
+            WarteBis(() => offen == 0 || DialogOffen());
         }
 
         public T Lies<T>(Func<T> wert)
         {
-            return (T)Form.Invoke(wert);
+            // BeginInvoke: Monos Invoke ruft von fremden Threads aus direkt auf
+            if (Thread.CurrentThread == ui)
+                return wert();
+            return (T)Form.EndInvoke(Auf(Form, wert));
+        }
+
+        // Stellt die Arbeit in die Nachrichtenschleife des Programms, ohne den Kontext des Test-Threads
+        // (samt Kultur) mitzugeben: sie läuft, wie Main die Oberfläche eingerichtet hat
+        private static IAsyncResult Auf(Control c, Delegate arbeit)
+        {
+            WarteBis(() => c.IsHandleCreated);
+            using (ExecutionContext.SuppressFlow())
+                return c.BeginInvoke(arbeit);
+        }
+
+        private static IAsyncResult Auf(Control c, Action arbeit)
+        {
+            return Auf(c, (Delegate)arbeit);
         }
 
         public Control C(string name)
@@ -128,9 +153,9 @@ namespace Kostenmiete.Tests
         public void Dispose()
         {
             foreach (Form f in Formulare().Where(f => f.Modal))
-                f.BeginInvoke((Action)f.Close);
+                Auf(f, f.Close);
             if (Formulare().Contains(Form))
-                Form.BeginInvoke((Action)Form.Close);
+                Auf(Form, Form.Close);
             ui.Join(10000);
         }
     }

@@ -1,0 +1,70 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Kostenmiete.Tests
+{
+    public class BerechnungTest
+    {
+        [Fact]
+        public void Berechnung_zeigt_eine_neue_Rechnung_ohne_ungueltige_Werte()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+
+                Assert.Equal(DockStyle.Fill, s.Lies(() => s.C("PRechnung").Dock));
+                Assert.Equal("0,00 €/m²", s.Text("tbDurchKM"));
+                string[] werte = s.Lies(() => s.C("tableLayoutPanel1").Controls.OfType<TextBox>().Select(t => t.Text).ToArray());
+                Assert.DoesNotContain(werte, w => w == "" || w.Contains("NaN") || w.Contains("∞") || w.Contains("n. def."));
+            }
+        }
+
+        [Fact]
+        public void Aendern_uebernimmt_Werte_und_ein_zweites_Darlehen()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+                s.Aendere("bAendern1", "1000");
+                s.Aendere("bAendern12", "1");
+                Assert.Equal("1.000,00 €/m²", s.Text("tbVorhSubSumVal"));
+                Assert.Equal("0,83 €/m²", s.Text("tbDurchKM"));
+
+                s.Klick("bAendern2");
+                s.Klick("bPlus");
+                Sitzung.WarteBis(() => s.Lies(() => s.C("gbKredit2").Visible));
+                s.Schreibe("tbAendern", "50");
+                s.Schreibe("tbAendernPerc2", "20");
+                s.Klick("bUebernehmen");
+                Assert.Equal("70,0 %", s.Text("tbVorhSubFKPerc"));
+                Assert.Equal("700,00 €/m²", s.Text("tbVorhSubFKVal"));
+
+                s.Klick("bAendern12");
+                s.Klick("bUebernehmen");
+                s.Antworte("Falsche Eingabe", "OK");
+                Assert.True(s.Lies(() => s.C("pAendern").Visible));
+                Assert.Equal("0,83 €/m²", s.Text("tbDurchKM"));
+            }
+        }
+
+        [Fact]
+        public void Jeder_Aendern_Knopf_oeffnet_das_Fenster_in_seiner_Zeile()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+                var tabelle = (TableLayoutPanel)s.C("tableLayoutPanel1");
+                foreach (Button b in s.Lies(() => Sitzung.Alle(tabelle).OfType<Button>().Where(x => x.Name.StartsWith("bAendern")).ToArray()))
+                {
+                    s.Klick(b.Name);
+                    Assert.True(s.Lies(() => s.C("pAendern").Visible), b.Name);
+                    Assert.Equal(s.Lies(() => tabelle.GetRow(b)), s.Lies(() => tabelle.GetRow(s.C("pAendern"))));
+                    Sitzung.WarteBis(() => s.Lies(() => s.C("bUebernehmen").Bottom <= s.C("pAendern").Height));
+                    s.Klick("bAbbrechen");
+                    s.Antworte("Abbrechen", "Yes");
+                }
+            }
+        }
+    }
+}
