@@ -20,5 +20,6 @@ start)
     ;;
 stop)
     pkill -x cupsd || true
+    for i in $(seq 1 40); do pgrep -x cupsd >/dev/null || break; sleep 0.25; done
     ;;
 esac
