@@ -39,10 +39,9 @@ internal class CDaten
         jahresKosten(ref m_Bewirtschaftungskosten.AbschreibungHGB, vorhSubstanz - m_Bewirtschaftungskosten.GrundstuecksWert + investition);
 
         // Verwaltungsaufwand: Euro pro Wohneinheit und Jahr über die durchschnittliche Wohnungsgröße
-        SVerwaltAufwand verwaltung = m_Bewirtschaftungskosten.Verwaltungsaufwand;
-        verwaltung.year = m_Bewirtschaftungskosten.DurchWohnraumGr == 0 ? 0 : verwaltung.Sum / m_Bewirtschaftungskosten.DurchWohnraumGr;
-        verwaltung.month = verwaltung.year / 12;
-        m_Bewirtschaftungskosten.Verwaltungsaufwand = verwaltung;
+        double wohnung = m_Bewirtschaftungskosten.DurchWohnraumGr;
+        m_Bewirtschaftungskosten.Verwaltungsaufwand.year = wohnung == 0 ? 0 : m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum / wohnung;
+        m_Bewirtschaftungskosten.Verwaltungsaufwand.month = m_Bewirtschaftungskosten.Verwaltungsaufwand.year / 12;
     }
 
     public void calcErgebnis()
