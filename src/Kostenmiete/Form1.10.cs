@@ -23,7 +23,8 @@ namespace Kostenmiete
             SizeF textSize = new SizeF();
 
 
-            this.lOUeberschrift.Text = "";
+            // Bei Schritt 26 bleibt der Ergebnistext stehen: ihn zu leeren löste ohne Ende neue Paint-Ereignisse aus
+            if (this.SchrittZaehler != 26) this.lOUeberschrift.Text = "";
 
 
             switch (this.SchrittZaehler)

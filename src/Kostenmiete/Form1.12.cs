@@ -51,7 +51,25 @@ namespace Kostenmiete
             if (!geladen)
             {
                 geladen = true;
+                // Mono stürzt ab, wenn ein rollbares Panel mit links angedocktem Inhalt aufgezogen wird: nur rollen, wo das Fenster nicht wächst
+                if (Screen.PrimaryScreen.Bounds.Height >= 980)
+                    PRechnung.AutoScroll = false;
                 Form1_Load(sender, e);
+            }
+            // Mono stapelt die neu erzeugten Kindfenster falsch und verliert die Rollposition: neu stapeln, Blatt nach oben
+            else
+                BeginInvoke(new MethodInvoker(delegate { PRechnung.AutoScrollPosition = Point.Empty; Stapeln(this); }));
+        }
+
+        // Legt die Fenster der Kinder wieder so übereinander, wie Controls sie ordnet
+        private static void Stapeln(Control eltern)
+        {
+            Control[] kinder = new Control[eltern.Controls.Count];
+            eltern.Controls.CopyTo(kinder, 0);
+            for (int i = kinder.Length - 1; i >= 0; i--)
+            {
+                kinder[i].BringToFront();
+                Stapeln(kinder[i]);
             }
         }
 

@@ -329,6 +329,7 @@ namespace Kostenmiete
             // 
             this.PRechnung.Controls.Add(this.tableLayoutPanel1);
             this.PRechnung.BackColor = System.Drawing.Color.FromArgb(31, 73, 125);
+            this.PRechnung.AutoScroll = true;
             this.PRechnung.Location = new System.Drawing.Point(0, 24);
             this.PRechnung.Size = new System.Drawing.Size(0, 0);
             this.PRechnung.Name = "PRechnung";

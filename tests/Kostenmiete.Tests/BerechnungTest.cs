@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -45,6 +46,41 @@ namespace Kostenmiete.Tests
                 s.Antworte("Falsche Eingabe", "OK");
                 Assert.True(s.Lies(() => s.C("pAendern").Visible));
                 Assert.Equal("0,83 €/m²", s.Text("tbDurchKM"));
+            }
+        }
+
+        [Fact]
+        public void Das_Blatt_ist_bis_Verwerfen_zu_sehen_auch_nach_dem_Vollbild()
+        {
+            using (var s = new Sitzung())
+            {
+                var blatt = (Panel)s.C("PRechnung");
+                Control tabelle = s.C("tableLayoutPanel1"), verwerfen = s.C("button2");
+                bool niedrig = s.Lies(() => Screen.PrimaryScreen.Bounds.Height) < 980;
+                Sitzung.WarteBis(() => s.Lies(() => s.Form.ClientSize.Height) == (niedrig ? 700 : 955));
+                s.Klick("BRechnung");
+
+                // Unter 980 px rollt der Anwender mit der Bildlaufleiste ans Ende; Verwerfen ist dann im Blatt zu sehen
+                Action ansEnde = () => Sitzung.WarteBis(() => s.Lies(() =>
+                {
+                    if (blatt.VerticalScroll.Visible != niedrig)
+                        return false;
+                    if (niedrig)
+                        blatt.VerticalScroll.Value = blatt.VerticalScroll.Maximum - blatt.VerticalScroll.LargeChange + 1;
+                    return tabelle.Top + verwerfen.Bottom <= blatt.ClientSize.Height;
+                }));
+                ansEnde();
+                s.Aendere("bAendernHGB", "2");
+                Assert.Equal("2,0 %", s.Text("tbHGBPerc"));
+
+                s.Menue("toolStripVollbildItem");
+                s.Menue("toolStripVollbildItem");
+                ansEnde();
+                s.Menue("toolStripVollbildItem");
+                ansEnde();
+                s.Menue("zurückToolStripMenuItem");
+                s.Klick("BRechnung");
+                ansEnde();
             }
         }
 

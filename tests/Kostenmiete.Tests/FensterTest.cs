@@ -49,10 +49,25 @@ namespace Kostenmiete.Tests
                 Assert.True(s.Lies(() => vollbild.Visible && s.Form.MdiParent == vollbild));
                 s.Klick("BRechnung");
                 Assert.Equal(DockStyle.Fill, s.Lies(() => s.C("PRechnung").Dock));
+                int blatt = s.Lies(() => s.C("PRechnung").BackColor.ToArgb());
+                Sitzung.WarteBis(() => s.Bildpunkt("BRechnung") == blatt);
 
                 s.Menue("toolStripVollbildItem");
                 Assert.False(s.Lies(() => vollbild.Visible));
                 Assert.True(s.Lies(() => s.Form.MdiParent == null && s.Form.Visible));
+                Sitzung.WarteBis(() => s.Bildpunkt("BRechnung") == blatt);
+            }
+        }
+
+        [Fact]
+        public void Vollbild_zeigt_den_Assistenten_mit_seinem_Eingabefeld()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Menue("toolStripVollbildItem");
+                s.Klick("BSchritt");
+                int feld = s.Lies(() => s.C("tbOEingabe").BackColor.ToArgb());
+                Sitzung.WarteBis(() => s.Bildpunkt("tbOEingabe") == feld);
             }
         }
 

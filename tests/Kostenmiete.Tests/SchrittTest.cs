@@ -30,6 +30,11 @@ namespace Kostenmiete.Tests
 
                 Sitzung.WarteBis(() => s.Text("lOUeberschrift").StartsWith("Ihre durchschnittliche Kostenmiete beträgt 8,56 Euro/m² pro Monat"));
                 Sitzung.WarteBis(() => s.Text("lOKostenmiete") == "8,56 €/m² mtl");
+                int gezeichnet = 0;
+                Control kopf = s.C("lOUeberschrift");
+                s.Tue(() => kopf.Paint += (o, e) => gezeichnet++);
+                System.Threading.Thread.Sleep(1000);
+                Assert.InRange(gezeichnet, 0, 3);
                 s.Klick("bOUebersicht");
                 Assert.Equal("8,56 €/m²", s.Text("tbDurchKM"));
                 Assert.Equal("27 Jahre 7 Monate", s.Text("tbVorhFremd"));

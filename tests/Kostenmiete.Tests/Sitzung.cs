@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -21,7 +22,10 @@ namespace Kostenmiete.Tests
             ui.Start();
             Form = (Form1)Warte(() => Formulare().OfType<Form1>().FirstOrDefault());
             if (willkommenSchliessen)
+            {
                 Antworte("Willkommen", "Starten");
+                WarteBis(() => Lies(() => Form.Visible));
+            }
         }
 
         public static Form[] Formulare()
@@ -127,6 +131,19 @@ namespace Kostenmiete.Tests
             return Lies(() => c.Text);
         }
 
+        // Die Farbe, die der Bildschirm in der Mitte des Steuerelements zeigt
+        public int Bildpunkt(string name)
+        {
+            Control c = C(name);
+            Point p = Lies(() => c.PointToScreen(new Point(c.Width / 2, c.Height / 2)));
+            using (var bild = new Bitmap(1, 1))
+            {
+                using (Graphics g = Graphics.FromImage(bild))
+                    g.CopyFromScreen(p, Point.Empty, new Size(1, 1));
+                return bild.GetPixel(0, 0).ToArgb();
+            }
+        }
+
         // Löst das Ereignis aus, das die Maus beim Verweilen über dem Steuerelement auslöst
         public void Verweile(string name)
         {
@@ -157,6 +174,9 @@ namespace Kostenmiete.Tests
             if (Formulare().Contains(Form))
                 Auf(Form, Form.Close);
             ui.Join(10000);
+            // Schriften des beendeten Programms jetzt freigeben: libgdiplus stürzt ab, wenn Mono sie erst beim Entladen freigibt
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
