@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -54,24 +55,15 @@ namespace Kostenmiete
                 // Mono stürzt ab, wenn ein rollbares Panel mit links angedocktem Inhalt aufgezogen wird: nur rollen, wo das Fenster nicht wächst
                 if (Screen.PrimaryScreen.Bounds.Height >= 980)
                     PRechnung.AutoScroll = false;
+                // Mono lässt die alten Kindfenster beim Neuerzeugen stehen, wo sie ungezeichnet durchscheinen: vorher ausblenden, nach dem Laden wieder zeigen
+                HandleDestroyed += delegate { foreach (Control c in Controls) if (c.Visible) { ausgeblendet.Add(c); c.Visible = false; } };
                 Form1_Load(sender, e);
             }
-            // Mono stapelt die neu erzeugten Kindfenster falsch und verliert die Rollposition: neu stapeln, Blatt nach oben
             else
-                BeginInvoke(new MethodInvoker(delegate { PRechnung.AutoScrollPosition = Point.Empty; Stapeln(this); }));
+                BeginInvoke(new MethodInvoker(delegate { ausgeblendet.ForEach(c => c.Visible = true); ausgeblendet.Clear(); }));
         }
 
-        // Legt die Fenster der Kinder wieder so übereinander, wie Controls sie ordnet
-        private static void Stapeln(Control eltern)
-        {
-            Control[] kinder = new Control[eltern.Controls.Count];
-            eltern.Controls.CopyTo(kinder, 0);
-            for (int i = kinder.Length - 1; i >= 0; i--)
-            {
-                kinder[i].BringToFront();
-                Stapeln(kinder[i]);
-            }
-        }
+        private readonly List<Control> ausgeblendet = new List<Control>();
 
         private bool geladen;
 

@@ -56,6 +56,11 @@ namespace Kostenmiete.Tests
                 Assert.False(s.Lies(() => vollbild.Visible));
                 Assert.True(s.Lies(() => s.Form.MdiParent == null && s.Form.Visible));
                 Sitzung.WarteBis(() => s.Bildpunkt("BRechnung") == blatt);
+
+                // Die Fenster des Blatts von vor dem Vollbild scheinen nicht durch: wo es stand, zeigt sich der Startbildschirm
+                s.Menue("zurückToolStripMenuItem");
+                int start = s.Lies(() => s.Form.BackColor.ToArgb());
+                Sitzung.WarteBis(() => s.Bildpunkt("label1") == start);
             }
         }
 
