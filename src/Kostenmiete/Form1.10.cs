@@ -498,7 +498,7 @@ namespace Kostenmiete
 				STime VorhandeneSubstanzklausel = new STime();
 
 				m_pData = m_pDaten;
-				if (m_pData.m_Investitionsaufwand.Substanz.EKapital.month == 0)
+				if (m_pData.m_Investitionsaufwand.Substanz.EKapital.month == 0 || m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.month == 0)
 				{
 					Investitionsaufwandklausel.year = 0;
 					Investitionsaufwandklausel.month = 0;
@@ -506,10 +506,10 @@ namespace Kostenmiete
 				else
 				{
 					tempVar248 = (int)(m_pData.m_Investitionsaufwand.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.month * 100 + 0.5) / 100d;
-					Investitionsaufwandklausel.year = tempVar248 / 12d;
+					Investitionsaufwandklausel.year = (int)tempVar248 / 12;
 					Investitionsaufwandklausel.month = (int)tempVar248 % 12;
 				}
-				if (m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month == 0)
+				if (m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month == 0 || m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month == 0)
 				{
 					VorhandeneSubstanzklausel.year = 0;
 					VorhandeneSubstanzklausel.month = 0;
@@ -517,7 +517,7 @@ namespace Kostenmiete
 				else
 				{
 					lastdouble = (int)(m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month * 100 + 0.5) / 100d;
-					VorhandeneSubstanzklausel.year = lastdouble / 12d;
+					VorhandeneSubstanzklausel.year = (int)lastdouble / 12;
 					VorhandeneSubstanzklausel.month = (int)lastdouble % 12;
 				}
                 
@@ -527,7 +527,7 @@ namespace Kostenmiete
 					VSEK = m_pData.m_VorhandeneSubstanz.Eigenkapital.percent / 12;
 					IAFK = (m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent / 12 * VSFK + VSEK * VSFK) / 100d;
 					EKlaufzeit = 0;
-                    if (IAFK > 0)
+                    if (IAFK > 0 && m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent > 0)
                     {
                         do
                         {
@@ -546,7 +546,7 @@ namespace Kostenmiete
                     IAEK = m_pData.m_Investitionsaufwand.Eigenkapital.percent / 12;
                     VSFK = (m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent / 12 * IAFK + IAEK * IAFK) / 100d;
                     months = 0;
-                    if (VSFK > 0)
+                    if (VSFK > 0 && m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent > 0)
                     {
 						do
 						{

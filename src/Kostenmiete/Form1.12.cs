@@ -45,6 +45,20 @@ namespace Kostenmiete
 
         private int gezeichneterSchritt = -1;
 
+        // Mono zeichnet das Panel sofort, wenn Weiter die Mehr-Felder vor der Berechnung ausblendet (Sprung nach alten Werten): erst nach dem Klick zeichnen
+        private void bOWeiter_Vorher(object sender, EventArgs e)
+        {
+            pSchritt.Paint -= pSchritt_Paint;
+            pSchritt.Paint -= pSchritt_Gezeichnet;
+        }
+
+        private void bOWeiter_Nachher(object sender, EventArgs e)
+        {
+            pSchritt.Paint += pSchritt_Paint;
+            pSchritt.Paint += pSchritt_Gezeichnet;
+            pSchritt.Refresh();
+        }
+
         // Mono lädt ein Formular erneut, wenn es sein Fenster neu erzeugt (Vollbild setzt MdiParent);
         // .NET lädt es einmal. Form1_Load zeigt das Begrüßungsfenster und beginnt eine neue Rechnung.
         private void Form1_Laden(object sender, EventArgs e)

@@ -167,7 +167,7 @@ namespace Kostenmiete
             vorheigen = ((pd.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent / 12.0)*rest +
               pd.m_VorhandeneSubstanz.Eigenkapital.percent/ 12.0 * rest)/ 100.0;
             i = 0;
-              if (vorheigen > 0.0)
+              if (vorheigen > 0.0 && pd.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent > 0.0)
               { do
                 { i++;
                   rest = rest - (vorheigen - ((pd.m_VorhandeneSubstanz.Eigenkapital.percent / 12.0) * rest / 100.0));
@@ -185,7 +185,7 @@ namespace Kostenmiete
               pd.m_Investitionsaufwand.Eigenkapital.percent / 12.0 * rest) / 100.0;
 
               i = 0;
-              if (investeigen > 0.0)
+              if (investeigen > 0.0 && pd.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent > 0.0)
               { do
                 { i++;
                   rest = rest - (investeigen - ((pd.m_Investitionsaufwand.Eigenkapital.percent / 12.0) * rest / 100.0));

@@ -17,7 +17,7 @@ namespace Kostenmiete
             TableLayoutPanelCellPosition cellPosition;
             cellPosition = tableLayoutPanel1.GetCellPosition(pAendern);
             var row = cellPosition.Row;
-            if (tbAendern.Text == "")
+            if (double.IsNaN(Module1.zahl(tbAendern.Text)))
                 MessageBox.Show("Bitte geben Sie eine Zahl ein", "Falsche Eingabe", MessageBoxButtons.OK);
             else if (tbAendern.Text != "" && cbAendern.Text == "Prozent" && Module1.bo(tbAendern.Text, 0.0, 100.0) ||
                      cbAendern.Text != "Prozent")
@@ -50,7 +50,7 @@ namespace Kostenmiete
                             flag2 = true;
                         }
 
-                        if (cbGrund.SelectedIndex == 0 && tbGrund.Text != "")
+                        if (cbGrund.SelectedIndex == 0 && !double.IsNaN(Module1.zahl(tbGrund.Text)))
                         {
                             if (Convert.ToDouble(tbGrund.Text) > m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month)
                             {
@@ -65,7 +65,7 @@ namespace Kostenmiete
                                 m_pDaten.m_Bewirtschaftungskosten.GrundstuecksWert = Convert.ToDouble(tbGrund.Text);
                             }
                         }
-                        else if (cbGrund.SelectedIndex == 1 && tbGrund.Text != "")
+                        else if (cbGrund.SelectedIndex == 1 && !double.IsNaN(Module1.zahl(tbGrund.Text)))
                         {
                             if (Convert.ToDouble(tbGrund.Text) / Convert.ToDouble(tbGrundstueckFlaeche.Text) >
                                 m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month)
@@ -142,7 +142,7 @@ namespace Kostenmiete
                         }
 
                         pruefen = true;
-                        if (tbAendernPerc2.Text != "Prozent")
+                        if (!double.IsNaN(Module1.zahl(tbAendernPerc2.Text)))
                         {
                             var pDaten2 = m_pDaten;
                             if (m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent +
@@ -160,7 +160,7 @@ namespace Kostenmiete
                             }
                         }
 
-                        if (!(tbAendernPerc3.Text != "Prozent"))
+                        if (double.IsNaN(Module1.zahl(tbAendernPerc3.Text)))
                             break;
                         var pDaten3 = m_pDaten;
                         if (m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + (pDaten3.m_Kredit.Substanz.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <= 100.0)
@@ -170,9 +170,9 @@ namespace Kostenmiete
                         break;
                     case 5:
                         m_pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent = Convert.ToDouble(tbAendern.Text);
-                        if (tbAendernPerc2.Text != "Prozent")
+                        if (!double.IsNaN(Module1.zahl(tbAendernPerc2.Text)))
                             m_pDaten.m_Kredit.Substanz.Credit_2.Zins.percent = Convert.ToDouble(tbAendernPerc2.Text);
-                        if (tbAendernPerc3.Text != "Prozent")
+                        if (!double.IsNaN(Module1.zahl(tbAendernPerc3.Text)))
                             m_pDaten.m_Kredit.Substanz.Credit_3.Zins.percent = Convert.ToDouble(tbAendernPerc3.Text);
                         m_pDaten.m_Kredit.Substanz.Credit_1.Zins.percent = Convert.ToDouble(tbAendern.Text);
                         berechnen = true;
@@ -197,7 +197,7 @@ namespace Kostenmiete
                             flag = true;
                         }
 
-                        m_pDaten.m_Kredit.Substanz.Credit_1.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
+                        m_pDaten.m_Kredit.Substanz.Credit_1.Tilgung.percent = m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent;
                         flag2 = true;
                         pruefen = flag;
                         leeren = !flag;
@@ -326,7 +326,7 @@ namespace Kostenmiete
 
                         //Berechnung des FKapitals Ende;
                         pruefen = true;
-                        if (tbAendernPerc2.Text != "Prozent")
+                        if (!double.IsNaN(Module1.zahl(tbAendernPerc2.Text)))
                         {
                             var pDaten9 = m_pDaten;
                             if (m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent +
@@ -345,7 +345,7 @@ namespace Kostenmiete
                             }
                         }
 
-                        if (!(tbAendernPerc3.Text != "Prozent"))
+                        if (double.IsNaN(Module1.zahl(tbAendernPerc3.Text)))
                             break;
                         var pDaten10 = m_pDaten;
                         if (m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent +
@@ -359,9 +359,9 @@ namespace Kostenmiete
                         break;
                     case 19:
                         m_pDaten.m_Investitionsaufwand.Annuitaet.Zins.percent = Convert.ToDouble(tbAendern.Text);
-                        if (tbAendernPerc2.Text != "Prozent")
+                        if (!double.IsNaN(Module1.zahl(tbAendernPerc2.Text)))
                             m_pDaten.m_Kredit.Investition.Credit_2.Zins.percent = Convert.ToDouble(tbAendernPerc2.Text);
-                        if (tbAendernPerc3.Text != "Prozent")
+                        if (!double.IsNaN(Module1.zahl(tbAendernPerc3.Text)))
                             m_pDaten.m_Kredit.Investition.Credit_3.Zins.percent = Convert.ToDouble(tbAendernPerc3.Text);
                         m_pDaten.m_Kredit.Investition.Credit_1.Zins.percent = Convert.ToDouble(tbAendern.Text);
                         berechnen = true;
@@ -386,7 +386,7 @@ namespace Kostenmiete
                             flag = true;
                         }
 
-                        m_pDaten.m_Kredit.Investition.Credit_1.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
+                        m_pDaten.m_Kredit.Investition.Credit_1.Tilgung.percent = m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent;
                         flag2 = true;
                         pruefen = flag;
                         leeren = !flag;

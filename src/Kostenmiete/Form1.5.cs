@@ -45,7 +45,7 @@ namespace Kostenmiete
                             break;
 
                         case 1:
-                            if (this.tbOEingabe.Text != "" && Convert.ToDouble(this.tbOEingabe.Text) == 0.0)
+                            if (this.tbOEingabe.Text != "" && Module1.zahl(this.tbOEingabe.Text) == 0.0)
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -55,12 +55,12 @@ namespace Kostenmiete
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.bo(Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.bo(Convert.ToDouble(this.tbOEingabeJahr.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.bo(Module1.zahl(this.tbOEingabeJahr.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                 flag2 = true;
@@ -97,7 +97,7 @@ namespace Kostenmiete
                                 var i = this.m_pDaten.m_Kredit.Substanz.CreditCount + 1;
                                 if (i == 2)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Convert.ToDouble(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -110,7 +110,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten = this.m_pDaten;
                                         var num = pDaten.m_Kredit.SubstanzSum.month / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Convert.ToDouble(this.tbOEingabeMonat.Text) + num, 0.0, 100.0))
+                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -119,7 +119,7 @@ namespace Kostenmiete
                                 }
                                 else if (i == 3)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Convert.ToDouble(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -132,7 +132,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten = this.m_pDaten;
                                         var num = pDaten.m_Kredit.SubstanzSum.month / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Convert.ToDouble(this.tbOEingabeMonat.Text) + num, 0.0, 100.0))
+                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -173,7 +173,7 @@ namespace Kostenmiete
                                 flag2 = true;
                             }
 
-                            if (this.m_pDaten.m_Kredit.Substanz.CreditCount != 3)
+                            if (flag2 && this.m_pDaten.m_Kredit.Substanz.CreditCount != 3)
                             {
                                 this.rbOJa.Checked = false;
                                 this.SchrittZaehler = 3;
@@ -200,7 +200,7 @@ namespace Kostenmiete
                                 this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if (this.tbOEingabe.Text != "" && Convert.ToDouble(this.tbOEingabe.Text) >= 40.0 && Convert.ToDouble(this.tbOEingabe.Text) <= 100.0)
+                            else if (this.tbOEingabe.Text != "" && Module1.zahl(this.tbOEingabe.Text) >= 40.0 && Module1.zahl(this.tbOEingabe.Text) <= 100.0)
                             {
                                 var pDaten5 = this.m_pDaten;
                                 this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = pDaten5.calcEKAmmort(pDaten5.m_VorhandeneSubstanz.Annuitaet.Dauer, pDaten5.m_VorhandeneSubstanz.Substanz.EKapital.month, Convert.ToDouble(this.tbOEingabe.Text), this.m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent);
@@ -223,7 +223,7 @@ namespace Kostenmiete
                             break;
 
                         case 12:
-                            if (this.tbOEingabe.Text != "" && Convert.ToDouble(this.tbOEingabe.Text) == 0.0)
+                            if (this.tbOEingabe.Text != "" && Module1.zahl(this.tbOEingabe.Text) == 0.0)
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -233,12 +233,12 @@ namespace Kostenmiete
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.bo(Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.bo(Convert.ToDouble(this.tbOEingabeJahr.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.bo(Module1.zahl(this.tbOEingabeJahr.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                 flag2 = true;
@@ -276,7 +276,7 @@ namespace Kostenmiete
                                 var i = this.m_pDaten.m_Kredit.Investition.CreditCount + 1;
                                 if (i == 2)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Convert.ToDouble(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -289,7 +289,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten6 = this.m_pDaten;
                                         var num = pDaten6.m_Kredit.InvestitionSum.month / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Convert.ToDouble(this.tbOEingabeMonat.Text) + num, 0.0, 100.0))
+                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten6.m_Kredit.Investition.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -298,7 +298,7 @@ namespace Kostenmiete
                                 }
                                 else if (i == 3)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Convert.ToDouble(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -311,7 +311,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten6 = this.m_pDaten;
                                         var num = pDaten6.m_Kredit.InvestitionSum.month / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Convert.ToDouble(this.tbOEingabeMonat.Text) + num, 0.0, 100.0))
+                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten6.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -352,7 +352,7 @@ namespace Kostenmiete
                                 flag2 = true;
                             }
 
-                            if (this.m_pDaten.m_Kredit.Investition.CreditCount != 3)
+                            if (flag2 && this.m_pDaten.m_Kredit.Investition.CreditCount != 3)
                             {
                                 this.rbOJa.Checked = false;
                                 this.SchrittZaehler = 14;
@@ -379,7 +379,7 @@ namespace Kostenmiete
                                 this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if (this.tbOEingabe.Text != "" && Convert.ToDouble(this.tbOEingabe.Text) >= 40.0D && Convert.ToDouble(this.tbOEingabe.Text) <= 100.0)
+                            else if (this.tbOEingabe.Text != "" && Module1.zahl(this.tbOEingabe.Text) >= 40.0D && Module1.zahl(this.tbOEingabe.Text) <= 100.0)
                             {
                                 var pDaten9 = this.m_pDaten;
                                 this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = pDaten9.calcEKAmmort(pDaten9.m_Investitionsaufwand.Annuitaet.Dauer, pDaten9.m_Investitionsaufwand.Substanz.EKapital.month, Convert.ToDouble(this.tbOEingabe.Text), this.m_pDaten.m_Investitionsaufwand.Eigenkapital.percent);
@@ -410,7 +410,7 @@ namespace Kostenmiete
                             {
                                 if (this.tbOEingabeMonat.Text != "Euro/m²  pro Monat")
                                 {
-                                    var d = Convert.ToDouble((Convert.ToDouble(this.tbOEingabeMonat.Text) * 100.0 / this.m_pDaten.m_Ergebnis.CalcVar + 0.04).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeMonat.Text) * 100.0 / this.m_pDaten.m_Ergebnis.CalcVar + 0.04).ToString(""));
                                     if (d >= 0.0 && d <= 100.0)
                                     {
                                         if (Convert.ToDouble(this.tbOEingabeMonat.Text) != 0.0)
@@ -428,7 +428,7 @@ namespace Kostenmiete
 
                                 if (!flag2 && this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr")
                                 {
-                                    var d = Convert.ToDouble((Convert.ToDouble(this.tbOEingabeJahr.Text) * 100.0 / this.m_pDaten.m_Ergebnis.CalcVar / 12.0 + 0.04).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeJahr.Text) * 100.0 / this.m_pDaten.m_Ergebnis.CalcVar / 12.0 + 0.04).ToString(""));
                                     if (d >= 0.0 && d <= 100.0)
                                     {
                                         if (Convert.ToDouble(this.tbOEingabeJahr.Text) != 0.0)
@@ -463,7 +463,7 @@ namespace Kostenmiete
                                 if (this.tbOEingabeMonat.Text != "Euro/m²  pro Monat")
                                 {
                                     var pDaten10 = this.m_pDaten;
-                                    var d = Convert.ToDouble((Convert.ToDouble(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
                                     if (d >= 0.0 && d <= 100.0)
                                     {
                                         pDaten10.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month);
@@ -474,7 +474,7 @@ namespace Kostenmiete
                                 if (!flag2 && this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr")
                                 {
                                     var pDaten10 = this.m_pDaten;
-                                    var d = Convert.ToDouble((Convert.ToDouble(this.tbOEingabeJahr.Text) * 100.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeJahr.Text) * 100.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
                                     if (d >= 0.0 && d <= 100.0)
                                     {
                                         pDaten10.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) * 100.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month);
@@ -500,7 +500,7 @@ namespace Kostenmiete
                             {
                                 if (this.tbOEingabeMonat.Text != "Euro/m²  pro Monat")
                                 {
-                                    var d = Convert.ToDouble((Convert.ToDouble(this.tbOEingabeMonat.Text) * this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr * 12.0).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeMonat.Text) * this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr * 12.0).ToString(""));
                                     if (d >= 0.0 && d <= 100000.0)
                                     {
                                         this.m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum = Convert.ToDouble(this.tbOEingabeMonat.Text) * this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr * 12.0;
@@ -510,7 +510,7 @@ namespace Kostenmiete
 
                                 if (!flag2 && this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr")
                                 {
-                                    var d = Convert.ToDouble((Convert.ToDouble(this.tbOEingabeJahr.Text) * this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeJahr.Text) * this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr).ToString(""));
                                     if (d >= 0.0 && d <= 100000.0)
                                     {
                                         this.m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum = Convert.ToDouble(this.tbOEingabeJahr.Text) * this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr;

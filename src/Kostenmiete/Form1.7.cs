@@ -263,7 +263,7 @@ namespace Kostenmiete
         private void tbOEingabeMonat_Enter(object sender, EventArgs e)
         {
             tbOEingabeMonat.Text = "";
-            using (Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Regular))
+            Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Regular);
             {
                 tbOEingabeMonat.ForeColor = Color.Black;
                 tbOEingabeMonat.Font = MyFontSchwarz;
@@ -273,7 +273,7 @@ namespace Kostenmiete
         private void tbOEingabeJahr_Enter(object sender, EventArgs e)
         {
             tbOEingabeJahr.Text = "";
-            using (Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Regular))
+            Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Regular);
             {
                 tbOEingabeJahr.ForeColor = Color.Black;
                 tbOEingabeJahr.Font = MyFontSchwarz;
@@ -285,7 +285,7 @@ namespace Kostenmiete
             if (tbOEingabeJahr.Text == "")
             {
                 tbOEingabeJahr.Text = "Euro/m²  pro Jahr";
-                using (Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic))
+                Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic);
                 {
                     tbOEingabeJahr.ForeColor = System.Drawing.Color.DarkGray;
                     tbOEingabeJahr.Font = MyFontSchwarz;
@@ -310,7 +310,7 @@ namespace Kostenmiete
                         break;
                 }
 
-                using (Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic))
+                Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic);
                 {
                     tbOEingabeMonat.ForeColor = Color.DarkGray;
                     tbOEingabeMonat.Font = MyFontSchwarz;

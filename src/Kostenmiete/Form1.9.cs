@@ -108,6 +108,7 @@ namespace Kostenmiete
 			{
 				pen.Dispose();
 				font.Dispose();
+				font2.Dispose();
 			}
 		}
 	}

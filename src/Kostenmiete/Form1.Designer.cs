@@ -2094,7 +2094,9 @@ namespace Kostenmiete
             this.bOWeiter.Size = new System.Drawing.Size(120, 30);
             this.bOWeiter.Text = "Weiter";
             this.bOWeiter.UseVisualStyleBackColor = true;
+            this.bOWeiter.Click += new System.EventHandler(this.bOWeiter_Vorher);
             this.bOWeiter.Click += new System.EventHandler(this.bOWeiter_Click);
+            this.bOWeiter.Click += new System.EventHandler(this.bOWeiter_Nachher);
             this.bOWeiter.Name = "bOWeiter";
             // 
             // bOUebersicht

@@ -151,6 +151,8 @@ namespace Kostenmiete
             e.Graphics.DrawRectangle(blackPen, 3, 495, 510, 132);
             e.Graphics.DrawRectangle(blackPen, 3, 635, 510, 62);
             e.Graphics.DrawRectangle(blackPen, 3, 705, 510, 171);
+            blackPen.Dispose();
+            font1.Dispose();
             
         }
 
@@ -163,7 +165,7 @@ namespace Kostenmiete
             cbAendern.Items.Clear();
             cbGrund.Items.Clear();
 
-            if (tbWohnFlaeche.Text != "")
+            if (!double.IsNaN(Module1.zahl(tbWohnFlaeche.Text)))
             {
                 cbAendern.Items.AddRange(new object[] { "Euro/m²", "Euro" });
             }
@@ -172,7 +174,7 @@ namespace Kostenmiete
                 cbAendern.Items.AddRange(new object[] { "Euro/m²" });
             }
 
-            if (tbGrundstueckFlaeche.Text != "")
+            if (!double.IsNaN(Module1.zahl(tbGrundstueckFlaeche.Text)))
             {
                 cbGrund.Items.AddRange(new object[] { "Euro/m²", "Euro" });
             }
@@ -200,7 +202,7 @@ namespace Kostenmiete
             
             pAendern.Visible = true;
 
-            if (tbWohnFlaeche.Text != "")
+            if (!double.IsNaN(Module1.zahl(tbWohnFlaeche.Text)))
             {
                 cbAendern.Items.AddRange(new object[] { "Prozent", "Euro/m²", "Euro"});
             }
@@ -352,7 +354,7 @@ namespace Kostenmiete
             tbAendern.Clear();
             cbAendern.Items.Clear();
 
-            if (tbWohnFlaeche.Text != "")
+            if (!double.IsNaN(Module1.zahl(tbWohnFlaeche.Text)))
             {
                 cbAendern.Items.AddRange(new object[] { "Euro/m²", "Euro" });
             }
@@ -370,7 +372,7 @@ namespace Kostenmiete
             tableLayoutPanel1.SetRow(pAendern, 16);
             tbAendern.Clear();
             cbAendern.Items.Clear();
-            if (tbWohnFlaeche.Text != "")
+            if (!double.IsNaN(Module1.zahl(tbWohnFlaeche.Text)))
             {
                 cbAendern.Items.AddRange(new object[] { "Prozent", "Euro/m²", "Euro" });
             }

@@ -30,6 +30,13 @@ namespace Kostenmiete
             return false;
         }
 
+        //Die Zahl im Text; ist er keine Zahl: NaN, das jede Bereichsprüfung ablehnt
+        public static double zahl(string text)
+        {
+            double wert;
+            return double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert) ? wert : double.NaN;
+        }
+
         public static void bn(string text, string caption)
         {
             MessageBox.Show(text, caption, MessageBoxButtons.OK);

@@ -32,12 +32,7 @@ namespace Kostenmiete.Tests
                 Assert.Equal("1.000,00 €/m²", s.Text("tbVorhSubSumVal"));
                 Assert.Equal("0,83 €/m²", s.Text("tbDurchKM"));
 
-                s.Klick("bAendern2");
-                s.Klick("bPlus");
-                Sitzung.WarteBis(() => s.Lies(() => s.C("gbKredit2").Visible));
-                s.Schreibe("tbAendern", "50");
-                s.Schreibe("tbAendernPerc2", "20");
-                s.Klick("bUebernehmen");
+                ZweiDarlehen(s, "bAendern2", "50", "20", true);
                 Assert.Equal("70,0 %", s.Text("tbVorhSubFKPerc"));
                 Assert.Equal("700,00 €/m²", s.Text("tbVorhSubFKVal"));
 
@@ -100,6 +95,79 @@ namespace Kostenmiete.Tests
                     s.Klick("bAbbrechen");
                     s.Antworte("Abbrechen", "Yes");
                 }
+            }
+        }
+
+        [Fact]
+        public void Eigenkapitalzins_ohne_Ruecklage()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+                s.Aendere("bAendern1", "1000");
+                s.Aendere("bAendern5", "4");
+                Assert.Equal("3,33 €/m²", s.Text("tbDurchKM"));
+                Assert.Equal("0 Jahre 0 Monate", s.Text("tbVorhEigen"));
+
+                s.Aendere("bAendern6", "500");
+                s.Aendere("bAendern10", "4");
+                Assert.Equal("5,00 €/m²", s.Text("tbDurchKM"));
+                Assert.Equal("0 Jahre 0 Monate", s.Text("tbInvestEigen"));
+            }
+        }
+
+        // Öffnet das Ändern-Fenster mit einem zweiten Darlehen und übernimmt beide Werte
+        private static void ZweiDarlehen(Sitzung s, string knopf, string wert1, string wert2, bool plus = false)
+        {
+            s.Klick(knopf);
+            if (plus)
+                s.Klick("bPlus");
+            Sitzung.WarteBis(() => s.Lies(() => s.C("gbKredit2").Visible));
+            s.Schreibe("tbAendern", wert1);
+            s.Schreibe("tbAendernPerc2", wert2);
+            s.Klick("bUebernehmen");
+        }
+
+        [Fact]
+        public void Tilgung_des_ersten_Darlehens_ausserhalb_des_Bereichs_bleibt_beim_alten_Wert()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+                s.Aendere("bAendern1", "1000");
+                s.Aendere("bAendern4", "2");
+                ZweiDarlehen(s, "bAendern2", "60", "20", true);
+                ZweiDarlehen(s, "bAendern4", "0", "1");
+                s.Antworte("Falsche Eingabe", "OK");
+                Assert.Equal("1,17 €/m²", s.Text("tbVorhAnnuTilgVal"));
+
+                s.Aendere("bAendern6", "500");
+                s.Aendere("bAendern9", "2");
+                ZweiDarlehen(s, "bAendern7", "60", "20", true);
+                ZweiDarlehen(s, "bAendern9", "0", "1");
+                s.Antworte("Falsche Eingabe", "OK");
+                Assert.Equal("0,58 €/m²", s.Text("tbInvestAnnuTilgVal"));
+            }
+        }
+
+        [Fact]
+        public void Text_ohne_Zahl_im_Aendern_Fenster()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+                s.Aendere("bAendern1", ",");
+                s.Antworte("Falsche Eingabe", "OK");
+
+                s.Klick("bAendern1");
+                s.Schreibe("tbAendern", "1000");
+                s.Schreibe("tbGrund", ",");
+                s.Klick("bUebernehmen");
+                Assert.Equal("1.000,00 €/m²", s.Text("tbVorhSubSumVal"));
+
+                ZweiDarlehen(s, "bAendern2", "60", ",", true);
+                Assert.Equal("60,0 %", s.Text("tbVorhSubFKPerc"));
+                Assert.False(s.DialogOffen());
             }
         }
     }

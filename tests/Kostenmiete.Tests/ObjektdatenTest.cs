@@ -1,4 +1,5 @@
 using Xunit;
+using System.Windows.Forms;
 
 namespace Kostenmiete.Tests
 {
@@ -24,6 +25,28 @@ namespace Kostenmiete.Tests
                 Assert.Equal("100 m²", s.Text("tbWohnraum"));
                 Assert.Equal("0,25 €/m²", s.Text("tbVerwaltMtl"));
                 Assert.Equal("0,25 €/m²", s.Text("tbDurchKM"));
+            }
+        }
+
+        [Fact]
+        public void Wohnflaeche_ohne_Zahl_oder_keine_Wohneinheit_wird_gemeldet()
+        {
+            using (var s = new Sitzung())
+            {
+                s.Klick("BRechnung");
+                foreach (string[] objekt in new[] { new[] { "1000", "0" }, new[] { "ca. 1000", "10" } })
+                {
+                    s.Menue("NameToolStripMenuItem");
+                    s.Schreibe("tbWohnFlaeche", objekt[0]);
+                    s.Schreibe("tbAnzEinheiten", objekt[1]);
+                    s.Klick("bpNameUebernehmen");
+                    s.Antworte("Falsche Eingabe", "OK");
+                    Assert.Equal("0 m²", s.Text("tbWohnraum"));
+                }
+
+                // Ohne Wohnfläche lässt sich kein Betrag in Euro auf den m² umrechnen
+                s.Klick("bAendern1");
+                Assert.Equal(1, s.Lies(() => ((ComboBox)s.C("cbAendern")).Items.Count));
             }
         }
     }

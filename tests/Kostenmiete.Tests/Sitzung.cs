@@ -147,9 +147,26 @@ namespace Kostenmiete.Tests
         // Löst das Ereignis aus, das die Maus beim Verweilen über dem Steuerelement auslöst
         public void Verweile(string name)
         {
+            Loese(name, "OnMouseHover");
+        }
+
+        // Löst aus, was ein Klick in das Feld und das Verlassen des Feldes auslösen
+        // (unter Xvfb ohne Fenstermanager bekommt das Fenster keinen Fokus)
+        public void Betrete(string name)
+        {
+            Loese(name, "OnEnter");
+        }
+
+        public void Verlasse(string name)
+        {
+            Loese(name, "OnLeave");
+        }
+
+        private void Loese(string name, string ereignis)
+        {
             Control c = C(name);
-            MethodInfo hover = typeof(Control).GetMethod("OnMouseHover", BindingFlags.NonPublic | BindingFlags.Instance);
-            Tue(() => hover.Invoke(c, new object[] { EventArgs.Empty }));
+            MethodInfo methode = typeof(Control).GetMethod(ereignis, BindingFlags.NonPublic | BindingFlags.Instance);
+            Tue(() => methode.Invoke(c, new object[] { EventArgs.Empty }));
         }
 
         public static Control[] Alle(Control c)
