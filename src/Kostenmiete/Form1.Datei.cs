@@ -132,12 +132,12 @@ namespace Kostenmiete
 
             if (tbObjektNr.Text != "")
             {
-                saveFileDialog1.FileName = Module1.bp() + "_" + tbObjektNr.Text + "_";
+                saveFileDialog1.FileName = Module1.datumsstempel() + "_" + tbObjektNr.Text + "_";
             }
             else
             {
                 t = "_Kostenmietenrechner_";
-                saveFileDialog1.FileName = Module1.bp() + t;
+                saveFileDialog1.FileName = Module1.datumsstempel() + t;
             }
 
             saveFileDialog1.Filter = "dat files (*.dat)|*.dat|All files (*.*)|*.*";

@@ -128,7 +128,7 @@ namespace Kostenmiete
         {
             bAendern16.Visible = true;
 
-            if (tbWohnFlaeche.Text != "" && tbAnzEinheiten.Text != "" && Module1.bo(Module1.zahl(tbWohnFlaeche.Text) / Module1.zahl(tbAnzEinheiten.Text), 0.1, 100000.0))
+            if (tbWohnFlaeche.Text != "" && tbAnzEinheiten.Text != "" && Module1.pruefeBereich(Module1.zahl(tbWohnFlaeche.Text) / Module1.zahl(tbAnzEinheiten.Text), 0.1, 100000.0))
             {
                 //Berechnungsformael folgt in: Bewirtschaftungskosten -> DurchWohnraum
                 m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr = (Convert.ToDouble(tbWohnFlaeche.Text) / Convert.ToDouble(tbAnzEinheiten.Text));

@@ -19,7 +19,7 @@ namespace Kostenmiete
             var row = cellPosition.Row;
             if (double.IsNaN(Module1.zahl(tbAendern.Text)))
                 MessageBox.Show("Bitte geben Sie eine Zahl ein", "Falsche Eingabe", MessageBoxButtons.OK);
-            else if (tbAendern.Text != "" && cbAendern.Text == "Prozent" && Module1.bo(tbAendern.Text, 0.0, 100.0) ||
+            else if (tbAendern.Text != "" && cbAendern.Text == "Prozent" && Module1.pruefeBereich(tbAendern.Text, 0.0, 100.0) ||
                      cbAendern.Text != "Prozent")
             {
                 switch (row - 1)
@@ -130,7 +130,7 @@ namespace Kostenmiete
                                 break;
                             }
                         }
-                        else if (Module1.bo(
+                        else if (Module1.pruefeBereich(
                                      Convert.ToDouble(tbAendern.Text) / m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month *
                                      100.0, 0.0, 100.0))
                         {
@@ -153,7 +153,7 @@ namespace Kostenmiete
                             }
                             else
                             {
-                                Module1.bn(
+                                Module1.zeigeMeldung(
                                     "Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.",
                                     "Eingabefehler");
                                 break;
@@ -166,7 +166,7 @@ namespace Kostenmiete
                         if (m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + (pDaten3.m_Kredit.Substanz.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <= 100.0)
                             m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(tbAendernPerc3.Text);
                         else
-                            Module1.bn("Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.", "Eingabefehler");
+                            Module1.zeigeMeldung("Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.", "Eingabefehler");
                         break;
                     case 5:
                         m_pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent = Convert.ToDouble(tbAendern.Text);
@@ -179,19 +179,19 @@ namespace Kostenmiete
                         break;
                     case 6:
                         flag = false;
-                        if (Module1.bo(tbAendern.Text, 0.1, 100.0))
+                        if (Module1.pruefeBereich(tbAendern.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
                             flag = true;
                         }
 
-                        if (tbAendernPerc2.Text != "Prozent" && Module1.bo(tbAendernPerc2.Text, 0.1, 100.0))
+                        if (tbAendernPerc2.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc2.Text, 0.1, 100.0))
                         {
                             flag = true;
                             m_pDaten.m_Kredit.Substanz.Credit_2.Tilgung.percent = Convert.ToDouble(tbAendernPerc2.Text);
                         }
 
-                        if (tbAendernPerc3.Text != "Prozent" && Module1.bo(tbAendernPerc3.Text, 0.1, 100.0))
+                        if (tbAendernPerc3.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc3.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_Kredit.Substanz.Credit_3.Tilgung.percent = Convert.ToDouble(tbAendernPerc3.Text);
                             flag = true;
@@ -224,11 +224,11 @@ namespace Kostenmiete
                                 break;
                             }
 
-                            Module1.bn("Bitte setzen Sie die Abschreibung nach HGB erst auf 0 %.", "Eingabefehler");
+                            Module1.zeigeMeldung("Bitte setzen Sie die Abschreibung nach HGB erst auf 0 %.", "Eingabefehler");
                             break;
                         }
 
-                        if (Module1.bo(tbAendern.Text, 0.01, 100.0))
+                        if (Module1.pruefeBereich(tbAendern.Text, 0.01, 100.0))
                         {
                             keineRücklage = false;
                             m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = Convert.ToDouble(tbAendern.Text);
@@ -241,7 +241,7 @@ namespace Kostenmiete
                     case 14:
                         if (cbAendern.SelectedIndex == 0 && Convert.ToDouble(tbAendern.Text) > 100000.0)
                         {
-                            Module1.bn("Bitte geben Sie einen Wert zwischen 0 und 100.000 an", "Falsche Eingabe");
+                            Module1.zeigeMeldung("Bitte geben Sie einen Wert zwischen 0 und 100.000 an", "Falsche Eingabe");
                             leeren = true;
                             break;
                         }
@@ -249,7 +249,7 @@ namespace Kostenmiete
                         if (cbAendern.SelectedIndex == 1 &&
                             Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) > 100000.0)
                         {
-                            Module1.bn("Der Investitionsaufwand darf maximal 100.000 €/m² betragen.", "Falsche Eingabe");
+                            Module1.zeigeMeldung("Der Investitionsaufwand darf maximal 100.000 €/m² betragen.", "Falsche Eingabe");
                             break;
                         }
 
@@ -282,7 +282,7 @@ namespace Kostenmiete
                             }
                             else
                             {
-                                Module1.bn(
+                                Module1.zeigeMeldung(
                                     "Die Summe des Fremdkapitalanteils des Investitionsaufwandes darf 100% nicht übersteigen.",
                                     "Eingabefehler");
                                 break;
@@ -293,7 +293,7 @@ namespace Kostenmiete
                             var num2 = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
                                        m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
 
-                            if (Module1.bo(num2.ToString(), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(num2.ToString(), 0.0, 100.0, true))
                             {
                                 var pDaten7 = m_pDaten;
                                 pDaten7.m_Investitionsaufwand.Substanz.FKapital.percent =
@@ -305,14 +305,14 @@ namespace Kostenmiete
                             }
                             else
                             {
-                                Module1.bn(
+                                Module1.zeigeMeldung(
                                     "Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.",
                                     "Eingabefehler");
                                 leeren = true;
                                 break;
                             }
                         }
-                        else if (Module1.bo(
+                        else if (Module1.pruefeBereich(
                                      Convert.ToDouble(tbAendern.Text) / m_pDaten.m_Investitionsaufwand.Substanz.Sum.month *
                                      100.0, 0.0, 100.0))
                         {
@@ -338,7 +338,7 @@ namespace Kostenmiete
                             }
                             else
                             {
-                                Module1.bn(
+                                Module1.zeigeMeldung(
                                     "Die Summe des Fremdkapitalanteils des Investitionsaufwandes darf 100% nicht übersteigen.",
                                     "Eingabefehler");
                                 break;
@@ -353,7 +353,7 @@ namespace Kostenmiete
                             100.0)
                             m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(tbAendernPerc3.Text);
                         else
-                            Module1.bn(
+                            Module1.zeigeMeldung(
                                 "Die Summe des Fremdkapitalanteils des Investitionsaufwandes darf 100% nicht übersteigen.",
                                 "Eingabefehler");
                         break;
@@ -368,19 +368,19 @@ namespace Kostenmiete
                         break;
                     case 20:
                         flag = false;
-                        if (Module1.bo(tbAendern.Text, 0.1, 100.0))
+                        if (Module1.pruefeBereich(tbAendern.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
                             flag = true;
                         }
 
-                        if (tbAendernPerc2.Text != "Prozent" && Module1.bo(tbAendernPerc2.Text, 0.1, 100.0))
+                        if (tbAendernPerc2.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc2.Text, 0.1, 100.0))
                         {
                             flag = true;
                             m_pDaten.m_Kredit.Investition.Credit_2.Tilgung.percent = Convert.ToDouble(tbAendernPerc2.Text);
                         }
 
-                        if (tbAendernPerc3.Text != "Prozent" && Module1.bo(tbAendernPerc3.Text, 0.1, 100.0))
+                        if (tbAendernPerc3.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc3.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_Kredit.Investition.Credit_3.Tilgung.percent = Convert.ToDouble(tbAendernPerc3.Text);
                             flag = true;
@@ -396,7 +396,7 @@ namespace Kostenmiete
                         berechnen = true;
                         break;
                     case 24:
-                        if (Module1.bo(tbAendern.Text, 0.01, 100.0))
+                        if (Module1.pruefeBereich(tbAendern.Text, 0.01, 100.0))
                         {
                             m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = Convert.ToDouble(tbAendern.Text);
                             berechnen = true;
@@ -406,7 +406,7 @@ namespace Kostenmiete
                         leeren = true;
                         break;
                     case 28:
-                        if (cbAendern.SelectedIndex == 0 && Module1.bo(tbAendern.Text, 0.0, 100.0, true))
+                        if (cbAendern.SelectedIndex == 0 && Module1.pruefeBereich(tbAendern.Text, 0.0, 100.0, true))
                         {
                             m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.percent = Convert.ToDouble(tbAendern.Text);
                             berechnen = true;
@@ -416,7 +416,7 @@ namespace Kostenmiete
                         if (cbAendern.SelectedIndex == 1)
                         {
                             var num3 = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar + 0.04;
-                            if (Module1.bo(num3.ToString(""), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(num3.ToString(""), 0.0, 100.0, true))
                             {
                                 berechnen = true;
                                 if (!(Convert.ToDouble(tbAendern.Text) != 0.0))
@@ -436,7 +436,7 @@ namespace Kostenmiete
                         {
                             var num4 = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar / 12.0 +
                                        0.04;
-                            if (Module1.bo(num4.ToString(""), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(num4.ToString(""), 0.0, 100.0, true))
                             {
                                 berechnen = true;
                                 if (Convert.ToDouble(tbAendern.Text) != 0.0)
@@ -456,10 +456,10 @@ namespace Kostenmiete
                         leeren = true;
                         if (cbAendern.SelectedIndex != 2 && cbAendern.SelectedIndex != 1)
                             break;
-                        Module1.bn("Das Mietausfallwagnis darf 100 % nicht übersteigen", "Eingabefehler");
+                        Module1.zeigeMeldung("Das Mietausfallwagnis darf 100 % nicht übersteigen", "Eingabefehler");
                         break;
                     case 30:
-                        if (cbAendern.SelectedIndex == 0 && Module1.bo(tbAendern.Text, 0.0, 100.0, true))
+                        if (cbAendern.SelectedIndex == 0 && Module1.pruefeBereich(tbAendern.Text, 0.0, 100.0, true))
                         {
                             m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
                                 Convert.ToDouble(tbAendern.Text);
@@ -473,7 +473,7 @@ namespace Kostenmiete
                             var num5 = Convert.ToDouble(tbAendern.Text) * 100.0 * 12.0 /
                                        (pDaten13.m_Investitionsaufwand.Substanz.Sum.month +
                                         pDaten13.m_VorhandeneSubstanz.Substanz.Sum.month);
-                            if (Module1.bo(num5.ToString(""), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(num5.ToString(""), 0.0, 100.0, true))
                             {
                                 var pDaten14 = m_pDaten;
                                 pDaten14.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
@@ -491,7 +491,7 @@ namespace Kostenmiete
                             var num6 = Convert.ToDouble(tbAendern.Text) * 100.0 /
                                        (pDaten15.m_Investitionsaufwand.Substanz.Sum.month +
                                         pDaten15.m_VorhandeneSubstanz.Substanz.Sum.month);
-                            if (Module1.bo(num6.ToString(""), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(num6.ToString(""), 0.0, 100.0, true))
                             {
                                 var pDaten16 = m_pDaten;
                                 pDaten16.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
@@ -506,10 +506,10 @@ namespace Kostenmiete
                         leeren = true;
                         if (cbAendern.SelectedIndex != 2 && cbAendern.SelectedIndex != 1)
                             break;
-                        Module1.bn("Der Instandhaltungsaufwand darf 100 % nicht übersteigen", "Eingabefehler");
+                        Module1.zeigeMeldung("Der Instandhaltungsaufwand darf 100 % nicht übersteigen", "Eingabefehler");
                         break;
                     case 32:
-                        if (cbAendern.SelectedIndex == 0 && Module1.bo(tbAendern.Text, 0.0, 100000.0))
+                        if (cbAendern.SelectedIndex == 0 && Module1.pruefeBereich(tbAendern.Text, 0.0, 100000.0))
                         {
                             m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum = Convert.ToDouble(tbAendern.Text);
                             berechnen = true;
@@ -520,7 +520,7 @@ namespace Kostenmiete
                         {
                             var num7 = Convert.ToDouble(tbAendern.Text) *
                                        m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr * 12.0;
-                            if (Module1.bo(num7.ToString(""), 0.0, 100000.0, true))
+                            if (Module1.pruefeBereich(num7.ToString(""), 0.0, 100000.0, true))
                             {
                                 var pDaten17 = m_pDaten;
                                 pDaten17.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
@@ -535,7 +535,7 @@ namespace Kostenmiete
                         {
                             var num8 = Convert.ToDouble(tbAendern.Text) *
                                        m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr;
-                            if (Module1.bo(num8.ToString(""), 0.0, 100000.0, true))
+                            if (Module1.pruefeBereich(num8.ToString(""), 0.0, 100000.0, true))
                             {
                                 var pDaten18 = m_pDaten;
                                 pDaten18.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
@@ -549,10 +549,10 @@ namespace Kostenmiete
                         leeren = true;
                         if (cbAendern.SelectedIndex != 2 && cbAendern.SelectedIndex != 1)
                             break;
-                        Module1.bn("Der Verwaltungsaufwand p.a. pro WE darf 100000 € nicht übersteigen.", "Eingabefehler");
+                        Module1.zeigeMeldung("Der Verwaltungsaufwand p.a. pro WE darf 100000 € nicht übersteigen.", "Eingabefehler");
                         break;
                     case 34:
-                        if (!Module1.bo(tbAendern.Text, 0.1, 100000.0))
+                        if (!Module1.pruefeBereich(tbAendern.Text, 0.1, 100000.0))
                         {
                             leeren = true;
                             break;
@@ -561,7 +561,7 @@ namespace Kostenmiete
                         berechnen = true;
                         break;
                     case 39:
-                        if (cbAendern.SelectedIndex != 0 || !Module1.bo(tbAendern.Text, 0.0, 100.0, true))
+                        if (cbAendern.SelectedIndex != 0 || !Module1.pruefeBereich(tbAendern.Text, 0.0, 100.0, true))
                             break;
                         m_pDaten.m_Bewirtschaftungskosten.AbschreibungHGB.percent =
                             Convert.ToDouble(tbAendern.Text);

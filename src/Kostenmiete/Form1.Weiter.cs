@@ -36,7 +36,7 @@ namespace Kostenmiete
                     switch (this.SchrittZaehler)
                     {
                         case 0:
-                            if (Module1.bo(this.tbOEingabe.Text, 0.0, 100000.0))
+                            if (Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100000.0))
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -50,17 +50,17 @@ namespace Kostenmiete
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            else if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.bo(Module1.zahl(this.tbOEingabeJahr.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.pruefeBereich(Module1.zahl(this.tbOEingabeJahr.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                 flag2 = true;
@@ -69,7 +69,7 @@ namespace Kostenmiete
                             break;
 
                         case 2:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 var pDaten = this.m_pDaten;
                                 pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -80,7 +80,7 @@ namespace Kostenmiete
                             break;
 
                         case 3:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 var pDaten = this.m_pDaten;
                                 pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -97,7 +97,7 @@ namespace Kostenmiete
                                 var i = this.m_pDaten.m_Kredit.Substanz.CreditCount + 1;
                                 if (i == 2)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.pruefeBereich((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -110,7 +110,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten = this.m_pDaten;
                                         var num = pDaten.m_Kredit.SubstanzSum.month / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -119,7 +119,7 @@ namespace Kostenmiete
                                 }
                                 else if (i == 3)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.pruefeBereich((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.SubstanzSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -132,7 +132,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten = this.m_pDaten;
                                         var num = pDaten.m_Kredit.SubstanzSum.month / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -144,12 +144,12 @@ namespace Kostenmiete
                                 break;
                             }
                         case 6:
-                            if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 2 && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 2 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Kredit.Substanz.Credit_2.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 3 && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            else if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 3 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Kredit.Substanz.Credit_3.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -158,14 +158,14 @@ namespace Kostenmiete
                             break;
 
                         case 7:
-                            if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 2 && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 2 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 var pDaten3 = this.m_pDaten;
                                 pDaten3.m_Kredit.Substanz.Credit_2.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 pDaten3.m_Kredit.Substanz.CreditCount++;
                                 flag2 = true;
                             }
-                            else if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 3 && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            else if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 3 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 var pDaten3 = this.m_pDaten;
                                 pDaten3.m_Kredit.Substanz.Credit_3.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -182,7 +182,7 @@ namespace Kostenmiete
                             break;
 
                         case 8:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 var pDaten4 = this.m_pDaten;
                                 pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -195,7 +195,7 @@ namespace Kostenmiete
                         case 9:
                             break;
                         case 10:
-                            if (this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.month == 0.0 && this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            if (this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.month == 0.0 && this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -208,13 +208,13 @@ namespace Kostenmiete
                             }
                             else if (this.label27.Visible == flag)
                             {
-                                Module1.bo(this.tbOEingabe.Text, 40.0, 100.0);
+                                Module1.pruefeBereich(this.tbOEingabe.Text, 40.0, 100.0);
                             }
 
                             break;
 
                         case 11:
-                            if (Module1.bo(this.tbOEingabe.Text, 0.0, 100000.0))
+                            if (Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100000.0))
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -228,17 +228,17 @@ namespace Kostenmiete
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            else if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeMonat.Text != "Euro/m²  pro Monat") && Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                 flag2 = true;
                             }
-                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.bo(Module1.zahl(this.tbOEingabeJahr.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
+                            else if ((this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr") && Module1.pruefeBereich(Module1.zahl(this.tbOEingabeJahr.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                 flag2 = true;
@@ -248,7 +248,7 @@ namespace Kostenmiete
                             break;
 
                         case 13:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 var pDaten6 = this.m_pDaten;
                                 pDaten6.m_Investitionsaufwand.Annuitaet.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -259,7 +259,7 @@ namespace Kostenmiete
                             break;
 
                         case 14:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 var pDaten6 = this.m_pDaten;
                                 pDaten6.m_Investitionsaufwand.Annuitaet.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -276,7 +276,7 @@ namespace Kostenmiete
                                 var i = this.m_pDaten.m_Kredit.Investition.CreditCount + 1;
                                 if (i == 2)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.pruefeBereich((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -289,7 +289,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten6 = this.m_pDaten;
                                         var num = pDaten6.m_Kredit.InvestitionSum.month / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten6.m_Kredit.Investition.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -298,7 +298,7 @@ namespace Kostenmiete
                                 }
                                 else if (i == 3)
                                 {
-                                    if (this.tbOEingabe.Text != "" && Module1.bo((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
+                                    if (this.tbOEingabe.Text != "" && Module1.pruefeBereich((Module1.zahl(this.tbOEingabe.Text) + this.m_pDaten.m_Kredit.InvestitionSum.percent).ToString(""), 0.0, 100.0))
                                     {
                                         this.m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                         flag2 = true;
@@ -311,7 +311,7 @@ namespace Kostenmiete
                                     {
                                         var pDaten6 = this.m_pDaten;
                                         var num = pDaten6.m_Kredit.InvestitionSum.month / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                        if (Module1.bo(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
                                         {
                                             pDaten6.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                             flag2 = true;
@@ -323,12 +323,12 @@ namespace Kostenmiete
                                 break;
                             }
                         case 17:
-                            if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 2 && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 2 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Kredit.Investition.Credit_2.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
                             }
-                            else if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 3 && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            else if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 3 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Kredit.Investition.Credit_3.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -337,14 +337,14 @@ namespace Kostenmiete
                             break;
 
                         case 18:
-                            if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 2 && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 2 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 var pDaten7 = this.m_pDaten;
                                 pDaten7.m_Kredit.Investition.Credit_2.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 pDaten7.m_Kredit.Investition.CreditCount++;
                                 flag2 = true;
                             }
-                            else if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 3 && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            else if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 3 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 var pDaten7 = this.m_pDaten;
                                 pDaten7.m_Kredit.Investition.Credit_3.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -361,7 +361,7 @@ namespace Kostenmiete
                             break;
 
                         case 19:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 var pDaten8 = this.m_pDaten;
                                 pDaten8.m_Investitionsaufwand.Eigenkapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
@@ -374,7 +374,7 @@ namespace Kostenmiete
                         case 20:
                             break;
                         case 21:
-                            if (this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.month == 0.0 && this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100.0))
+                            if (this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.month == 0.0 && this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
                                 this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -387,13 +387,13 @@ namespace Kostenmiete
                             }
                             else if (this.label27.Visible == flag)
                             {
-                                Module1.bo(this.tbOEingabe.Text, 40.0, 100.0);
+                                Module1.pruefeBereich(this.tbOEingabe.Text, 40.0, 100.0);
                             }
 
                             break;
 
                         case 22:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 if (Convert.ToDouble(this.tbOEingabe.Text) != 0.0)
                                 {
@@ -453,7 +453,7 @@ namespace Kostenmiete
                             break;
 
                         case 23:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
                                 this.m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -491,7 +491,7 @@ namespace Kostenmiete
                             break;
 
                         case 24:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.0, 100000.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100000.0))
                             {
                                 this.m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;
@@ -527,7 +527,7 @@ namespace Kostenmiete
                             break;
 
                         case 25:
-                            if (this.tbOEingabe.Text != "" && Module1.bo(this.tbOEingabe.Text, 0.1, 100000.0))
+                            if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100000.0))
                             {
                                 this.m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr = Convert.ToDouble(this.tbOEingabe.Text);
                                 flag2 = true;

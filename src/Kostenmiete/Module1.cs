@@ -8,25 +8,25 @@ namespace Kostenmiete
     internal static class Module1
     {
         //Prüft, ob der Text eine Zahl von min bis max ist; sonst Meldung mit dem erlaubten Bereich
-        public static bool bo(string text, double min, double max)
+        public static bool pruefeBereich(string text, double min, double max)
         {
-            return bo(text, min, max, false);
+            return pruefeBereich(text, min, max, false);
         }
 
-        public static bool bo(double wert, double min, double max)
+        public static bool pruefeBereich(double wert, double min, double max)
         {
-            return bo(wert.ToString(CultureInfo.CurrentCulture), min, max, false);
+            return pruefeBereich(wert.ToString(CultureInfo.CurrentCulture), min, max, false);
         }
 
         //ohneMeldung = true: nur prüfen, der Aufrufer meldet selbst
-        public static bool bo(string text, double min, double max, bool ohneMeldung)
+        public static bool pruefeBereich(string text, double min, double max, bool ohneMeldung)
         {
             double wert;
             if (double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert) && wert >= min && wert <= max)
                 return true;
 
             if (!ohneMeldung)
-                bn("Bitte geben Sie einen Wert zwischen " + min + " und " + max + " ein.", "Falsche Eingabe");
+                zeigeMeldung("Bitte geben Sie einen Wert zwischen " + min + " und " + max + " ein.", "Falsche Eingabe");
             return false;
         }
 
@@ -37,13 +37,13 @@ namespace Kostenmiete
             return double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert) ? wert : double.NaN;
         }
 
-        public static void bn(string text, string caption)
+        public static void zeigeMeldung(string text, string caption)
         {
             MessageBox.Show(text, caption, MessageBoxButtons.OK);
         }
 
         //Datumsstempel am Anfang eines Dateinamens
-        public static string bp()
+        public static string datumsstempel()
         {
             return DateTime.Now.ToString("yyyy-MM-dd");
         }

@@ -20,11 +20,11 @@ namespace Kostenmiete.Tests
         {
             using (var s = new Sitzung())
             {
-                Assert.True(Pruefe(s, () => Module1.bo("12,5", 0.0, 100.0), false));
-                Assert.False(Pruefe(s, () => Module1.bo("100,1", 0.0, 100.0), true));
-                Assert.False(Pruefe(s, () => Module1.bo("zwölf", 0.0, 100.0), true));
-                Assert.False(Pruefe(s, () => Module1.bo(double.NaN, 0.0, 100.0), true));
-                Assert.False(Pruefe(s, () => Module1.bo("-1", 0.0, 100.0, true), false));
+                Assert.True(Pruefe(s, () => Module1.pruefeBereich("12,5", 0.0, 100.0), false));
+                Assert.False(Pruefe(s, () => Module1.pruefeBereich("100,1", 0.0, 100.0), true));
+                Assert.False(Pruefe(s, () => Module1.pruefeBereich("zwölf", 0.0, 100.0), true));
+                Assert.False(Pruefe(s, () => Module1.pruefeBereich(double.NaN, 0.0, 100.0), true));
+                Assert.False(Pruefe(s, () => Module1.pruefeBereich("-1", 0.0, 100.0, true), false));
             }
         }
 
