@@ -10,7 +10,7 @@ namespace Kostenmiete
         /// <summary>
         /// Verwendete Ressourcen bereinigen (aus Dispose aufgerufen).
         /// </summary>
-        private void ee()
+        private void komponentenFreigeben()
         {
             if (components != null)
             {

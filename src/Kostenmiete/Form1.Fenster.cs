@@ -26,8 +26,7 @@ namespace Kostenmiete
 
         private void Form1_Deactivate(object sender, EventArgs e)
         {
-            bool eBool = true;
-            if (Form2.TopMost == eBool)
+            if (Form2.TopMost == true)
             {
                 Form2.TopMost = false;
             }
@@ -35,52 +34,30 @@ namespace Kostenmiete
 
         private void toolStripVollbildItem_Click(object sender, EventArgs e)
         {
-            bool eTrue = true;
-
-            bool eShown = fVollbild.m_shown;
-
-            if (eShown == false)
+            if (fVollbild.m_shown == false)
             {
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
                 fVollbild.Show();
                 this.Focus();
                 this.MdiParent = fVollbild;
-                Point eP2;
-                Point eP3;
-                Point eP4;
-                Point eP5;
-                Point eP6;
-                Point eP7;
-                Point eP8;
 
-                bool eP1 = (Screen.PrimaryScreen.Bounds.Width <= 1024);
-                Point eLocation;
+                Rectangle bildschirm = Screen.PrimaryScreen.Bounds;
 
-                Rectangle eMax = Screen.PrimaryScreen.Bounds;
-                Rectangle eThis = Screen.PrimaryScreen.Bounds;
+                this.Location = new Point((bildschirm.Width - this.Width) / 2, (bildschirm.Height - this.Height) / 2);
 
-                eLocation = new Point((eThis.Width - this.Width) / 2, (eMax.Height - this.Height) / 2);
-                this.Location = eLocation;
-
-                if (eP1)
+                if (bildschirm.Width <= 1024)
                 {
                     // Gleich dem bevorzugten Screenbreiten setzen!! hier 1024
-                    eP5 = this.Location;
-                    eP4 = this.Location;
-                    eP8 = new Point(eP4.X + 620, eP5.Y + 59);
-                    Form2.Location = eP8;
+                    Form2.Location = new Point(this.Location.X + 620, this.Location.Y + 59);
                 }
                 else
                 {
-                    eP7 = this.Location;
-                    eP6 = this.Location;
-                    eP3 = new Point(eP6.X + 1020, eP7.Y + 4);
-                    Form2.Location = eP3;
+                    Form2.Location = new Point(this.Location.X + 1020, this.Location.Y + 4);
                 }
 
                 fVollbild.m_shown = true;
             }
-            else if (eShown == eTrue)
+            else
             {
                 fVollbild.Hide();
                 this.LFusszeile.Hide();
@@ -88,7 +65,6 @@ namespace Kostenmiete
                 this.FormBorderStyle = FormBorderStyle.FixedSingle;
                 this.LFusszeile.Show();
                 this.MdiParent = null;
-                new System.ComponentModel.ComponentResourceManager(typeof(Form1));
                 this.Focus();
 
             }
@@ -98,11 +74,9 @@ namespace Kostenmiete
 
         private void NameToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool eTrue = true;
-
             pAendern.Visible = false;
             tableLayoutPanel1.SetRow(pName, 1);
-            if (pName.Visible == eTrue)
+            if (pName.Visible == true)
             {
                 pName.Visible = false;
             }
@@ -138,17 +112,13 @@ namespace Kostenmiete
 
                 bAendern16.Visible = false;
 
-                double eOut = m_pDaten.m_Ergebnis.DurchKM;
-                tbDurchKM.Text = eOut.ToString("N") + " €/m²";
+                tbDurchKM.Text = m_pDaten.m_Ergebnis.DurchKM.ToString("N") + " €/m²";
 
-                double eOut2 = m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.month;
-                tbVerwaltMtl.Text = eOut2.ToString("N") + " €/m²";
+                tbVerwaltMtl.Text = m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.month.ToString("N") + " €/m²";
 
-                double eOut3 = m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr;
-                tbWohnraum.Text = eOut3.ToString("0") + " m²";
+                tbWohnraum.Text = m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr.ToString("0") + " m²";
 
-                double eOut4 = m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.month;
-                tbMietausfallVal.Text = eOut4.ToString("N") + " €/m²";
+                tbMietausfallVal.Text = m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.month.ToString("N") + " €/m²";
             }
 
 
@@ -169,13 +139,13 @@ namespace Kostenmiete
         #region CODE
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e)
+            if (disposing)
             {
                 try
                 {
-                    this.ee();
+                    this.komponentenFreigeben();
                 }
                 finally
                 {
