@@ -30,7 +30,7 @@ namespace Kostenmiete
 
 		private void kontaktToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (Operators.ConditionalCompareObjectEqual(this.Form4.Visible, true, false))
+			if (this.Form4.Visible == true)
 			{
 				this.Form4.Hide();
 				return;
@@ -44,8 +44,6 @@ namespace Kostenmiete
 		private void lUebersichtVertLabel_Paint(object sender, PaintEventArgs e)
 		{
 			Font font = new Font("Calibri", 13f, System.Drawing.FontStyle.Bold);
-			Font font2 = new Font("Calibri", 7f, System.Drawing.FontStyle.Bold);
-			Pen pen = new Pen(System.Drawing.Brushes.White, 1.5f);
 			SizeF sizeF = default(SizeF);
 			try
 			{
@@ -53,7 +51,7 @@ namespace Kostenmiete
 				{
 					sizeF.Width = 24f;
 					sizeF.Height = 234f;
-					e.Graphics.TranslateTransform((float)((double)sizeF.Width * 0.5), (float)((double)sizeF.Height * 0.5));
+					e.Graphics.TranslateTransform(sizeF.Width * 0.5f, sizeF.Height * 0.5f);
 					e.Graphics.RotateTransform(270f);
 					sizeF = e.Graphics.MeasureString("Vorhandene Substanz", font);
 					e.Graphics.DrawString("Vorhandene Substanz", font, System.Drawing.Brushes.White, -(sizeF.Width * 0.5f), -(sizeF.Height * 0.5f));
@@ -64,7 +62,7 @@ namespace Kostenmiete
 				{
 					sizeF.Width = 24f;
 					sizeF.Height = 234f;
-					e.Graphics.TranslateTransform((float)((double)sizeF.Width * 0.5), (float)((double)sizeF.Height * 0.5));
+					e.Graphics.TranslateTransform(sizeF.Width * 0.5f, sizeF.Height * 0.5f);
 					e.Graphics.RotateTransform(270f);
 					sizeF = e.Graphics.MeasureString("Investitionsaufwand", font);
 					e.Graphics.DrawString("Investitionsaufwand", font, System.Drawing.Brushes.White, -(sizeF.Width * 0.5f), -(sizeF.Height * 0.5f));
@@ -75,7 +73,7 @@ namespace Kostenmiete
 				{
 					sizeF.Width = 24f;
 					sizeF.Height = 120f;
-					e.Graphics.TranslateTransform((float)((double)sizeF.Width * 0.5), (float)((double)sizeF.Height * 0.5));
+					e.Graphics.TranslateTransform(sizeF.Width * 0.5f, sizeF.Height * 0.5f);
 					e.Graphics.RotateTransform(270f);
 					sizeF = e.Graphics.MeasureString("Bewirt.kosten", font);
 					e.Graphics.DrawString("Bewirt.kosten", font, System.Drawing.Brushes.White, -(sizeF.Width * 0.5f) - 5f, -(sizeF.Height * 0.5f));
@@ -86,7 +84,7 @@ namespace Kostenmiete
 				{
 					sizeF.Width = 24f;
 					sizeF.Height = 54f;
-					e.Graphics.TranslateTransform((float)((double)sizeF.Width * 0.5), (float)((double)sizeF.Height * 0.5));
+					e.Graphics.TranslateTransform(sizeF.Width * 0.5f, sizeF.Height * 0.5f);
 					e.Graphics.RotateTransform(270f);
 					sizeF = e.Graphics.MeasureString("HGB", font);
 					e.Graphics.DrawString("HGB", font, System.Drawing.Brushes.White, -(sizeF.Width * 0.5f) - 5f, -(sizeF.Height * 0.5f));
@@ -97,7 +95,7 @@ namespace Kostenmiete
 				{
 					sizeF.Width = 24f;
 					sizeF.Height = 171f;
-					e.Graphics.TranslateTransform((float)((double)sizeF.Width * 0.5), (float)((double)sizeF.Height * 0.5));
+					e.Graphics.TranslateTransform(sizeF.Width * 0.5f, sizeF.Height * 0.5f);
 					e.Graphics.RotateTransform(270f);
 					sizeF = e.Graphics.MeasureString("Ergebnis", font);
 					e.Graphics.DrawString("Ergebnis", font, System.Drawing.Brushes.White, -(sizeF.Width * 0.5f), -(sizeF.Height * 0.5f));
@@ -106,9 +104,7 @@ namespace Kostenmiete
 			}
 			finally
 			{
-				pen.Dispose();
 				font.Dispose();
-				font2.Dispose();
 			}
 		}
 	}
