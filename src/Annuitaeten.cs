@@ -30,7 +30,7 @@ internal struct SCreditGroup
 	public SContainer InvestitionSum;
 }
 
-//Berechnet die gesamte Annuitaet aus den einzelnen Batestein AnnuKredit_1; AnnuKredit_2; AnnuKredit_3
+//Berechnet die gesamte Annuitaet aus den einzelnen Bausteinen AnnuKredit_1; AnnuKredit_2; AnnuKredit_3
 internal struct SAnnu
 {
 	public SContainer AnnuKredit_1;

@@ -10,7 +10,7 @@ namespace Kostenmiete
     {
         private void pAendern_Paint(object sender, PaintEventArgs e)
         {
-            #region Getädigt
+            #region Vorhandene Substanz und Grundstückswert
             switch (tableLayoutPanel1.GetCellPosition(pAendern).Row)
             {
                 case 1:
@@ -28,7 +28,7 @@ namespace Kostenmiete
                     tbGrund.Visible = true;                    
                 break;
             #endregion
-            #region Investitionsaufwand
+            #region Darlehen der vorhandenen Substanz
                 case 2: case 6: case 7:
                     bPlus.Visible = true;
                      switch(m_pDaten.m_Kredit.Substanz.CreditCount)
@@ -62,7 +62,7 @@ namespace Kostenmiete
                     break;
                 #endregion
 
-                #region Investitionskosten
+                #region Darlehen des Investitionsaufwandes
                 case 16: case 20: case 21:
                     bPlus.Visible = true;
                      switch(m_pDaten.m_Kredit.Investition.CreditCount)
@@ -110,7 +110,6 @@ namespace Kostenmiete
             }
 
 
-            // Kleine Fehlerbehebung
             if(pAendern.Visible == true)
                 pName.Visible = false;
 
@@ -137,8 +136,7 @@ namespace Kostenmiete
             # region Vorhandene Substanz
             if (SchrittZaehler >= 11)
             {
-                CDaten daten = m_pDaten;
-                double dVorhSub = daten.m_Kredit.Substanz.Annuitaet.AnnuSum.month + daten.m_VorhandeneSubstanz.Eigenkapital.month + daten.m_Bewirtschaftungskosten.Ruecklage.EKapital.month;
+                double dVorhSub = m_pDaten.m_Kredit.Substanz.Annuitaet.AnnuSum.month + m_pDaten.m_VorhandeneSubstanz.Eigenkapital.month + m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.month;
                 lOVorhSub.Text = dVorhSub.ToString("N") + " €/m² mtl";
             }
             else
@@ -147,8 +145,7 @@ namespace Kostenmiete
             #region Investitionsaufwand
             if (SchrittZaehler >= 22)
             {
-                CDaten daten = m_pDaten;
-                double dInvestAufw = daten.m_Kredit.Investition.Annuitaet.AnnuSum.month + daten.m_Investitionsaufwand.Eigenkapital.month + daten.m_Bewirtschaftungskosten.Ruecklage.FKapital.month;
+                double dInvestAufw = m_pDaten.m_Kredit.Investition.Annuitaet.AnnuSum.month + m_pDaten.m_Investitionsaufwand.Eigenkapital.month + m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.month;
                 lOInvestAufw.Text = dInvestAufw.ToString("N") + " €/m² mtl";
             }
             else
@@ -157,10 +154,9 @@ namespace Kostenmiete
             #region Beide
             if (SchrittZaehler == 26)
             {
-                CDaten daten = m_pDaten;
-                double dBewirtKosten = daten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.month +
-                               daten.m_Bewirtschaftungskosten.Mietausfallwagnis.month +
-                               daten.m_Bewirtschaftungskosten.Verwaltungsaufwand.month;
+                double dBewirtKosten = m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.month +
+                               m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.month +
+                               m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.month;
                 lOBewirtKosten.Text = dBewirtKosten.ToString("N") + " €/m² mtl";
                 double dKostenmiete = m_pDaten.m_Ergebnis.DurchKM;
                 lOKostenmiete.Text = dKostenmiete.ToString("N") + " €/m² mtl";

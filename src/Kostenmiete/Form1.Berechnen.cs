@@ -9,7 +9,7 @@ namespace Kostenmiete
         { double rest, vorheigen, investeigen;
           CDaten pd;
           int i, year;
-          STime vocleigen;
+          STime vorhleigen;
           STime investleigen;
           
             pd = this.m_pDaten;
@@ -161,7 +161,7 @@ namespace Kostenmiete
             if (pd.m_VorhandeneSubstanz.Annuitaet.Dauer.month != 0.0) this.tbVorhFremd.Text = pd.m_VorhandeneSubstanz.Annuitaet.Dauer.year + " Jahre " + pd.m_VorhandeneSubstanz.Annuitaet.Dauer.month + " Monate";
 
             investleigen = default(STime);
-            vocleigen = default(STime);
+            vorhleigen = default(STime);
 
             rest = m_pDaten.m_VorhandeneSubstanz.Substanz.EKapital.month;
             vorheigen = ((pd.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent / 12.0)*rest +
@@ -174,11 +174,11 @@ namespace Kostenmiete
                 }
                 while (rest >= 0.0);
               year = i / 12;
-              vocleigen.year = pd.roundDouble(year);
-              vocleigen.month = (i - year*12);
+              vorhleigen.year = pd.roundDouble(year);
+              vorhleigen.month = (i - year*12);
               }
-              this.tbVorhEigen.Text = vocleigen.year.ToString("0") + " Jahre" + " 0 Monate";
-              if (vocleigen.month != 0.0)  this.tbVorhEigen.Text = vocleigen.year.ToString("0") + " Jahre " + vocleigen.month.ToString("0") + " Monate";
+              this.tbVorhEigen.Text = vorhleigen.year.ToString("0") + " Jahre" + " 0 Monate";
+              if (vorhleigen.month != 0.0)  this.tbVorhEigen.Text = vorhleigen.year.ToString("0") + " Jahre " + vorhleigen.month.ToString("0") + " Monate";
 
             rest = pd.m_Investitionsaufwand.Substanz.EKapital.month;
             investeigen = ((pd.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent / 12.0) * rest +

@@ -14,14 +14,11 @@ namespace Kostenmiete
 
         private void bOUebersicht_Click(object sender, EventArgs e)
         {
-            Panel t = pSchritt;
-
             if (!ReferenceEquals(sender, dateiÖffnenToolStripMenuItem))
             {
                 // Neue Eingabe
-                CDaten @as = m_pDaten;
-                @as.m_Bewirtschaftungskosten.AbschreibungHGB.percent = 0;
-                @as.m_Bewirtschaftungskosten.GrundstuecksWert = 0;
+                m_pDaten.m_Bewirtschaftungskosten.AbschreibungHGB.percent = 0;
+                m_pDaten.m_Bewirtschaftungskosten.GrundstuecksWert = 0;
                 tbGrund.Clear();
                 tbObjektNr.Clear();
                 tbObjektName.Clear();
@@ -34,8 +31,8 @@ namespace Kostenmiete
                 tbGebaeudeTyp.Clear();
             }
 
-            t.Dock = DockStyle.None;
-            t.Size = new System.Drawing.Size(0, 0);
+            pSchritt.Dock = DockStyle.None;
+            pSchritt.Size = new System.Drawing.Size(0, 0);
             BRechnung.PerformClick();
             dateiÖffnenToolStripMenuItem.Visible = true;
             dateiSpeichernToolStripMenuItem.Visible = true;
@@ -127,7 +124,6 @@ namespace Kostenmiete
 
         private void dateiSpeichernToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string t;
             Stream s;
 
             if (tbObjektNr.Text != "")
@@ -136,8 +132,7 @@ namespace Kostenmiete
             }
             else
             {
-                t = "_Kostenmietenrechner_";
-                saveFileDialog1.FileName = Module1.datumsstempel() + t;
+                saveFileDialog1.FileName = Module1.datumsstempel() + "_Kostenmietenrechner_";
             }
 
             saveFileDialog1.Filter = "dat files (*.dat)|*.dat|All files (*.*)|*.*";
@@ -216,8 +211,8 @@ namespace Kostenmiete
         private void hilfeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Point LocHilfe;
-            Rectangle Bounds = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
-            if (Bounds.Width > 1024)
+            Rectangle bildschirm = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
+            if (bildschirm.Width > 1024)
             {
                 LocHilfe = new System.Drawing.Point(Location.X + 1020, Location.Y + 4);
                 Form2.Location = LocHilfe;
@@ -285,10 +280,10 @@ namespace Kostenmiete
             if (tbOEingabeJahr.Text == "")
             {
                 tbOEingabeJahr.Text = "Euro/m²  pro Jahr";
-                Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic);
+                Font MyFontGrau = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic);
                 {
                     tbOEingabeJahr.ForeColor = System.Drawing.Color.DarkGray;
-                    tbOEingabeJahr.Font = MyFontSchwarz;
+                    tbOEingabeJahr.Font = MyFontGrau;
                 }
             }
         }
@@ -310,10 +305,10 @@ namespace Kostenmiete
                         break;
                 }
 
-                Font MyFontSchwarz = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic);
+                Font MyFontGrau = new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Italic);
                 {
                     tbOEingabeMonat.ForeColor = Color.DarkGray;
-                    tbOEingabeMonat.Font = MyFontSchwarz;
+                    tbOEingabeMonat.Font = MyFontGrau;
                 }
             }
         }

@@ -130,7 +130,7 @@ namespace Kostenmiete
             this.label32 = new System.Windows.Forms.Label();
             this.tbInvestEigen = new System.Windows.Forms.TextBox();
             this.bBerechnen = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.bVerwerfen = new System.Windows.Forms.Button();
             this.label19 = new System.Windows.Forms.Label();
             this.tbAendern = new System.Windows.Forms.TextBox();
             this.cbAendern = new System.Windows.Forms.ComboBox();
@@ -440,7 +440,7 @@ namespace Kostenmiete
             this.tableLayoutPanel1.Controls.Add(this.label32, 1, 46);
             this.tableLayoutPanel1.Controls.Add(this.tbInvestEigen, 2, 46);
             this.tableLayoutPanel1.Controls.Add(this.bBerechnen, 4, 42);
-            this.tableLayoutPanel1.Controls.Add(this.button2, 4, 46);
+            this.tableLayoutPanel1.Controls.Add(this.bVerwerfen, 4, 46);
             this.tableLayoutPanel1.Controls.Add(this.pAendern, 6, 1);
             this.tableLayoutPanel1.Controls.Add(this.pName, 5, 1);
             this.tableLayoutPanel1.ColumnCount = 7;
@@ -1561,16 +1561,16 @@ namespace Kostenmiete
             this.bBerechnen.Click += new System.EventHandler(this.bBerechnen_Click);
             this.bBerechnen.Name = "bBerechnen";
             // 
-            // button2
+            // bVerwerfen
             // 
-            this.button2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.button2.BackColor = System.Drawing.SystemColors.Control;
-            this.button2.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
-            this.button2.Size = new System.Drawing.Size(74, 23);
-            this.button2.Text = "Verwerfen";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
-            this.button2.Name = "button2";
+            this.bVerwerfen.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.bVerwerfen.BackColor = System.Drawing.SystemColors.Control;
+            this.bVerwerfen.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.bVerwerfen.Size = new System.Drawing.Size(74, 23);
+            this.bVerwerfen.Text = "Verwerfen";
+            this.bVerwerfen.UseVisualStyleBackColor = true;
+            this.bVerwerfen.Click += new System.EventHandler(this.bVerwerfen_Click);
+            this.bVerwerfen.Name = "bVerwerfen";
             // 
             // label19
             // 
@@ -2288,7 +2288,7 @@ namespace Kostenmiete
         private System.Windows.Forms.Label label32;
         private System.Windows.Forms.TextBox tbInvestEigen;
         private System.Windows.Forms.Button bBerechnen;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button bVerwerfen;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.TextBox tbAendern;
         private System.Windows.Forms.ComboBox cbAendern;

@@ -5,10 +5,9 @@ namespace Kostenmiete
         private void Uebersicht_MouseHover(object sender, System.EventArgs e)
         {
             // Einstellungen für Hilfemodus
-            bool check = true;
             using (System.Drawing.Font t = new System.Drawing.Font("Calibri", 9.75f, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline)))
             {
-                if ((Form2.Visible == check))
+                if ((Form2.Visible == true))
                 {
                     if ((!object.ReferenceEquals(sender, label1) && !object.ReferenceEquals(sender, tbVorhSubSumPerc)) && !object.ReferenceEquals(sender, tbVorhSubSumVal))
                     {
@@ -76,12 +75,11 @@ namespace Kostenmiete
                                                                                                                                 {
                                                                                                                                     if ((!object.ReferenceEquals(sender, label32) && !object.ReferenceEquals(sender, tbInvestEigen)))
                                                                                                                                     {
-                                                                                                                                        //Einstellungsmöglichkeit für Eustazrechnung
+                                                                                                                                        //Einstellungsmöglichkeit für Zusatzrechnung
                                                                                                                                         if ((object.ReferenceEquals(sender, bPlus) || object.ReferenceEquals(sender, tbAendernPerc2) || object.ReferenceEquals(sender, tbAendernVal2) || object.ReferenceEquals(sender, tbAendernPerc3) || object.ReferenceEquals(sender, tbAendernVal3)))
                                                                                                                                         {
-                                                                                                                                            System.Windows.Forms.TableLayoutPanelCellPosition by = new System.Windows.Forms.TableLayoutPanelCellPosition();
-                                                                                                                                            by = tableLayoutPanel1.GetCellPosition(pAendern);
-                                                                                                                                            if (by.Row < 15)
+                                                                                                                                                                                                                                                                                        System.Windows.Forms.TableLayoutPanelCellPosition position = tableLayoutPanel1.GetCellPosition(pAendern);
+                                                                                                                                            if (position.Row < 15)
                                                                                                                                             {
                                                                                                                                                 Form2.rtbHelp.Text = ("Es ist möglich, über den Button \"+\" weitere Darlehen (bis zu 3 Darlehen) hinzuzufügen. " + ("Die Eingabe kann über einen prozentualen Anteil der vorhandenen Substanz festgelegt werden. Sollten die weiteren Darlehen nicht mehr benötigt werden, sind 0 % einzutragen."));
                                                                                                                                             }

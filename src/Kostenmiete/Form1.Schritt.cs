@@ -4,14 +4,12 @@ namespace Kostenmiete
 	{
 		private void pSchritt_Paint(System.Object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			var _withBlock = e.Graphics;
-			bool Ex = true;
 			System.Drawing.Font bold = null;
 			string help1 = null, help2 = null;
 			System.Drawing.Pen P = new System.Drawing.Pen(System.Drawing.Brushes.Black, 1);
 			
-			_withBlock.DrawRectangle(P, 3, 3, 296, 625);
-			_withBlock.DrawLine(P, 3, 304, 298, 304);
+			e.Graphics.DrawRectangle(P, 3, 3, 296, 625);
+			e.Graphics.DrawLine(P, 3, 304, 298, 304);
 			P.Dispose();
 
 			switch (SchrittZaehler) {
@@ -117,7 +115,7 @@ namespace Kostenmiete
 					break;
 				//WEITERES DARLEHEN 1 (Formular)
 				case 5:
-					if (rbOJa.Checked == Ex | !(rbOJa.Checked != false || rbONein.Checked))
+					if (rbOJa.Checked == true | !(rbOJa.Checked != false || rbONein.Checked))
 					{
 						bOZurueck.Visible = true;
 						bOUebersicht.Visible = false;
@@ -134,7 +132,7 @@ namespace Kostenmiete
 						rbOJa.Checked = false;
 						//------------------------------------------------------------------------------------------------------
 
-					} else if (rbONein.Checked == Ex) {
+					} else if (rbONein.Checked == true) {
 
 						SchrittZaehler = 8;
 						rbONein.Checked = false;
@@ -246,7 +244,7 @@ namespace Kostenmiete
 						//------------------------------------------------------------------------------------------------------
 
 					}
-					else if (rbONein.Checked == Ex | !(rbOJa.Checked != false || rbONein.Checked))
+					else if (rbONein.Checked == true | !(rbOJa.Checked != false || rbONein.Checked))
 					{
 						bOZurueck.Visible = true;
 						bOUebersicht.Visible = false;
@@ -267,7 +265,7 @@ namespace Kostenmiete
 
 						//------------------------------------------------------------------------------------------------------
 
-					} else if (rbOJa.Checked != Ex) {
+					} else if (rbOJa.Checked != true) {
 
 					} else {
 						SchrittZaehler = 11;
@@ -383,7 +381,7 @@ namespace Kostenmiete
 					break;
 				//ERSETZT WEITERES DARLEHEN 1 (Formular)
 				case 16:
-					if (rbOJa.Checked == Ex | !(rbOJa.Checked != false || rbONein.Checked))
+					if (rbOJa.Checked == true | !(rbOJa.Checked != false || rbONein.Checked))
 					{
 						bOZurueck.Visible = true;
 						bOUebersicht.Visible = false;
@@ -400,7 +398,7 @@ namespace Kostenmiete
 						rbOJa.Checked = false;
 						//------------------------------------------------------------------------------------------------------
 
-					} else if (rbONein.Checked == Ex) {
+					} else if (rbONein.Checked == true) {
 
 						SchrittZaehler = 19;
 						rbONein.Checked = false;
@@ -512,7 +510,7 @@ namespace Kostenmiete
 						//------------------------------------------------------------------------------------------------------
 
 					}
-					else if (rbONein.Checked == Ex | !(rbOJa.Checked != false || rbONein.Checked))
+					else if (rbONein.Checked == true | !(rbOJa.Checked != false || rbONein.Checked))
 					{
 						bOZurueck.Visible = true;
 						bOUebersicht.Visible = false;
@@ -533,7 +531,7 @@ namespace Kostenmiete
 
 						//------------------------------------------------------------------------------------------------------
 
-					} else if (rbOJa.Checked != Ex) {
+					} else if (rbOJa.Checked != true) {
 
 					} else {
 						SchrittZaehler = 22;

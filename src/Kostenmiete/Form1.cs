@@ -108,7 +108,7 @@ namespace Kostenmiete
             this.ResumeLayout();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void bVerwerfen_Click(object sender, EventArgs e)
         {
             string titel = "Abbrechen";
 
@@ -133,26 +133,20 @@ namespace Kostenmiete
 
         private void tableLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle screenbounds = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
-            int screenheight = screenbounds.Height;
-
             if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height >= 980)
             {
                 ClientSize = new System.Drawing.Size(1000, 955);
                 tableLayoutPanel1.Dock = DockStyle.Left;
             }
 
-            Pen blackPen = new Pen(Brushes.White, 1.5f);
-            Font font1 = new Font("Calibri", 13, FontStyle.Bold);
-            SizeF size1 = new SizeF();
+            Pen whitePen = new Pen(Brushes.White, 1.5f);
             
-            e.Graphics.DrawRectangle(blackPen, 3, 3, 510 , 237);
-            e.Graphics.DrawRectangle(blackPen, 3, 248, 510, 239);
-            e.Graphics.DrawRectangle(blackPen, 3, 495, 510, 132);
-            e.Graphics.DrawRectangle(blackPen, 3, 635, 510, 62);
-            e.Graphics.DrawRectangle(blackPen, 3, 705, 510, 171);
-            blackPen.Dispose();
-            font1.Dispose();
+            e.Graphics.DrawRectangle(whitePen, 3, 3, 510 , 237);
+            e.Graphics.DrawRectangle(whitePen, 3, 248, 510, 239);
+            e.Graphics.DrawRectangle(whitePen, 3, 495, 510, 132);
+            e.Graphics.DrawRectangle(whitePen, 3, 635, 510, 62);
+            e.Graphics.DrawRectangle(whitePen, 3, 705, 510, 171);
+            whitePen.Dispose();
             
         }
 

@@ -50,7 +50,7 @@ namespace Kostenmiete.Tests
             using (var s = new Sitzung())
             {
                 var blatt = (Panel)s.C("PRechnung");
-                Control tabelle = s.C("tableLayoutPanel1"), verwerfen = s.C("button2");
+                Control tabelle = s.C("tableLayoutPanel1"), verwerfen = s.C("bVerwerfen");
                 bool niedrig = s.Lies(() => Screen.PrimaryScreen.Bounds.Height) < 980;
                 Sitzung.WarteBis(() => s.Lies(() => s.Form.ClientSize.Height) == (niedrig ? 700 : 955));
                 s.Klick("BRechnung");
