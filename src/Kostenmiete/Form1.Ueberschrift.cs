@@ -16,8 +16,6 @@ namespace Kostenmiete
 
         private void lOUeberschrift_Paint(object sender, PaintEventArgs e)
         {
-            Pen blackPen;
-            blackPen = new Pen(Brushes.Black, 1);
             Font LaengsStrich = new Font("Calibri", 18, FontStyle.Bold | FontStyle.Underline);
             Font oFont = new Font("Calibri", 18, FontStyle.Bold);
             SizeF textSize = new SizeF();
@@ -48,8 +46,7 @@ namespace Kostenmiete
                     e.Graphics.DrawString("der", oFont, Brushes.Black, 0, textSize.Height);
                     textSize = e.Graphics.MeasureString("der", oFont);
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar206 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar206.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -63,11 +60,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteils", LaengsStrich).Width;
                     e.Graphics.DrawString("der", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar207 = e.Graphics.MeasureString("der", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar207.Width);
+                    textSize.Width += e.Graphics.MeasureString("der", oFont).Width;
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar208 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar208.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     break;
                 case 3:
@@ -80,11 +75,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteils", LaengsStrich).Width;
                     e.Graphics.DrawString("der", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar209 = e.Graphics.MeasureString("der", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar209.Width);
+                    textSize.Width += e.Graphics.MeasureString("der", oFont).Width;
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar210 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar210.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -92,15 +85,12 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Möchten Sie", oFont, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("MöchtenSie", oFont).Width;
                     e.Graphics.DrawString("weitere Darlehen", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar211 = e.Graphics.MeasureString("weitereDarlehen", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar211.Width);
+                    textSize.Width += e.Graphics.MeasureString("weitereDarlehen", LaengsStrich).Width;
                     e.Graphics.DrawString("für die", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar212 = e.Graphics.MeasureString("für die", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar212.Width);
+                    textSize.Width += e.Graphics.MeasureString("für die", oFont).Width;
                     e.Graphics.DrawString("vorhandene Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
                     textSize.Width = 0;
-                    SizeF tempVar213 = e.Graphics.MeasureString("vorhandene Substanz", LaengsStrich);
-                    textSize.Height = tempVar213.Height;
+                    textSize.Height = e.Graphics.MeasureString("vorhandene Substanz", LaengsStrich).Height;
                     e.Graphics.DrawString("aufnehmen?", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -117,8 +107,7 @@ namespace Kostenmiete
                     e.Graphics.DrawString("der", oFont, Brushes.Black, 0, textSize.Height);
                     textSize = e.Graphics.MeasureString("der", oFont);
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar214 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar214.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -133,11 +122,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteils", LaengsStrich).Width;
                     e.Graphics.DrawString("der", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar215 = e.Graphics.MeasureString("der", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar215.Width);
+                    textSize.Width += e.Graphics.MeasureString("der", oFont).Width;
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar216 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar216.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -152,11 +139,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteils", LaengsStrich).Width;
                     e.Graphics.DrawString("der", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar217 = e.Graphics.MeasureString("der", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar217.Width);
+                    textSize.Width += e.Graphics.MeasureString("der", oFont).Width;
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar218 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar218.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -171,11 +156,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Eigenkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Eigenkapitalanteils", LaengsStrich).Width;
                     e.Graphics.DrawString("der", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar219 = e.Graphics.MeasureString("der", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar219.Width);
+                    textSize.Width += e.Graphics.MeasureString("der", oFont).Width;
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar220 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar220.Width);
+                    textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -189,8 +172,7 @@ namespace Kostenmiete
                     textSize = textSize + e.Graphics.MeasureString("der", oFont);
                     e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, 0);
                     textSize.Width = 0;
-                    SizeF tempVar221 = e.Graphics.MeasureString("vorhandenen Substanz", LaengsStrich);
-                    textSize.Height = tempVar221.Height;
+                    textSize.Height = e.Graphics.MeasureString("vorhandenen Substanz", LaengsStrich).Height;
                     e.Graphics.DrawString("am Ende des Investitionszeitraums zu 100 % zurück erhalten?", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -207,11 +189,9 @@ namespace Kostenmiete
                         e.Graphics.DrawString("Eigenkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                         textSize.Width = e.Graphics.MeasureString("Eigenkapitalanteis", LaengsStrich).Width;
                         e.Graphics.DrawString("der", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                        SizeF tempVar222 = e.Graphics.MeasureString("der", oFont);
-                        textSize.Width = Convert.ToSingle(textSize.Width + tempVar222.Width);
+                        textSize.Width += e.Graphics.MeasureString("der", oFont).Width;
                         e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                        SizeF tempVar223 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                        textSize.Width = Convert.ToSingle(textSize.Width + tempVar223.Width);
+                        textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                         e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     }
                     else
@@ -224,8 +204,7 @@ namespace Kostenmiete
                         textSize = e.Graphics.MeasureString("der", oFont);
                         textSize.Width = 0;
                         e.Graphics.DrawString("vorhandenen Substanz", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                        SizeF tempVar224 = e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich);
-                        textSize.Width = Convert.ToSingle(textSize.Width + tempVar224.Width);
+                        textSize.Width += e.Graphics.MeasureString("vorhandenenSubstanz", LaengsStrich).Width;
                         e.Graphics.DrawString("möchten Sie am Ende des", oFont, Brushes.Black, textSize.Width, textSize.Height);
                         textSize = e.Graphics.MeasureString("möchten Sie am Ende des", oFont);
                         textSize.Width = 0;
@@ -252,11 +231,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitals", LaengsStrich, Brushes.Black, textSize.Width, 0);
                     textSize = e.Graphics.MeasureString("Fremdkapitals", LaengsStrich);
                     e.Graphics.DrawString("des", oFont, Brushes.Black, 0, textSize.Height);
-                    SizeF tempVar225 = e.Graphics.MeasureString("des", oFont);
-                    textSize = tempVar225;
+                    textSize = e.Graphics.MeasureString("des", oFont);
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar226 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar226.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -270,11 +247,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteis", LaengsStrich).Width;
                     e.Graphics.DrawString("des", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar227 = e.Graphics.MeasureString("des", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar227.Width);
+                    textSize.Width += e.Graphics.MeasureString("des", oFont).Width;
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar228 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar228.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -289,11 +264,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteis", LaengsStrich).Width;
                     e.Graphics.DrawString("des", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar229 = e.Graphics.MeasureString("des", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar229.Width);
+                    textSize.Width += e.Graphics.MeasureString("des", oFont).Width;
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar230 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar230.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -302,15 +275,12 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Möchten Sie", oFont, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("MöchtenSie", oFont).Width;
                     e.Graphics.DrawString("weitere Darlehen", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar231 = e.Graphics.MeasureString("weitereDarlehen", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar231.Width);
+                    textSize.Width += e.Graphics.MeasureString("weitereDarlehen", LaengsStrich).Width;
                     e.Graphics.DrawString("für den", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar232 = e.Graphics.MeasureString("für den", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar232.Width);
+                    textSize.Width += e.Graphics.MeasureString("für den", oFont).Width;
                     e.Graphics.DrawString("Investitionsaufwand", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
                     textSize.Width = 0;
-                    SizeF tempVar233 = e.Graphics.MeasureString("Investitionsaufwand", LaengsStrich);
-                    textSize.Height = tempVar233.Height;
+                    textSize.Height = e.Graphics.MeasureString("Investitionsaufwand", LaengsStrich).Height;
                     e.Graphics.DrawString("aufnehmen?", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -325,11 +295,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitals", LaengsStrich, Brushes.Black, textSize.Width, 0);
                     textSize = e.Graphics.MeasureString("Fremdkapitals", LaengsStrich);
                     e.Graphics.DrawString("des", oFont, Brushes.Black, 0, textSize.Height);
-                    SizeF tempVar234 = e.Graphics.MeasureString("des", oFont);
-                    textSize = tempVar234;
+                    textSize = e.Graphics.MeasureString("des", oFont);
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar235 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar235.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -343,11 +311,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteis", LaengsStrich).Width;
                     e.Graphics.DrawString("des", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar236 = e.Graphics.MeasureString("des", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar236.Width);
+                    textSize.Width += e.Graphics.MeasureString("des", oFont).Width;
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar237 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar237.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -362,11 +328,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Fremdkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Fremdkapitalanteis", LaengsStrich).Width;
                     e.Graphics.DrawString("des", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar238 = e.Graphics.MeasureString("des", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar238.Width);
+                    textSize.Width += e.Graphics.MeasureString("des", oFont).Width;
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar239 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar239.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -381,11 +345,9 @@ namespace Kostenmiete
                     e.Graphics.DrawString("Eigenkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                     textSize.Width = e.Graphics.MeasureString("Eigenkapitalanteis", LaengsStrich).Width;
                     e.Graphics.DrawString("des", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar240 = e.Graphics.MeasureString("des", oFont);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar240.Width);
+                    textSize.Width += e.Graphics.MeasureString("des", oFont).Width;
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                    SizeF tempVar241 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Width = Convert.ToSingle(textSize.Width + tempVar241.Width);
+                    textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                     e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     
                     break;
@@ -399,8 +361,7 @@ namespace Kostenmiete
                     textSize = textSize + e.Graphics.MeasureString("des", oFont);
                     e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, 0);
                     textSize.Width = 0;
-                    SizeF tempVar242 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                    textSize.Height = tempVar242.Height;
+                    textSize.Height = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Height;
                     e.Graphics.DrawString("am Ende des Investitionszeitraums zu 100 % zurück erhalten?", oFont, Brushes.Black, textSize.Width, textSize.Height);
 
                     break;
@@ -417,11 +378,9 @@ namespace Kostenmiete
                         e.Graphics.DrawString("Eigenkapitalanteils", LaengsStrich, Brushes.Black, 0, textSize.Height);
                         textSize.Width = e.Graphics.MeasureString("Eigenkapitalanteis", LaengsStrich).Width;
                         e.Graphics.DrawString("des", oFont, Brushes.Black, textSize.Width, textSize.Height);
-                        SizeF tempVar243 = e.Graphics.MeasureString("des", oFont);
-                        textSize.Width = Convert.ToSingle(textSize.Width + tempVar243.Width);
+                        textSize.Width += e.Graphics.MeasureString("des", oFont).Width;
                         e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                        SizeF tempVar244 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                        textSize.Width = Convert.ToSingle(textSize.Width + tempVar244.Width);
+                        textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                         e.Graphics.DrawString("ein.", oFont, Brushes.Black, textSize.Width, textSize.Height);
                     }
                     else
@@ -434,8 +393,7 @@ namespace Kostenmiete
                         textSize = e.Graphics.MeasureString("des", oFont);
                         textSize.Width = 0;
                         e.Graphics.DrawString("Investitionsaufwandes", LaengsStrich, Brushes.Black, textSize.Width, textSize.Height);
-                        SizeF tempVar245 = e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich);
-                        textSize.Width = Convert.ToSingle(textSize.Width + tempVar245.Width);
+                        textSize.Width += e.Graphics.MeasureString("nvestitionsaufwandes", LaengsStrich).Width;
                         e.Graphics.DrawString("möchten Sie am Ende des", oFont, Brushes.Black, textSize.Width, textSize.Height);
                         textSize = e.Graphics.MeasureString("möchten Sie am Ende des", oFont);
                         textSize.Width = 0;
@@ -481,18 +439,18 @@ namespace Kostenmiete
 
                     break;
                 case 26:
-                    double tempVar248;
+                    double investMonate;
                     double IAFK;
                     double IAEK;
                     double VSFK;
                     double VSEK;
                     int months;
-                    double InvestFKMonats;
-                    double VorhSubFKMonats;
-                    double InvestEKMonats;
-                    double VorhSubEKMonats;
+                    double InvestEKMonate;
+                    double VorhSubEKMonate;
+                    double InvestEKJahre;
+                    double VorhSubEKJahre;
                     int EKlaufzeit;
-                    double lastdouble;
+                    double vorhMonate;
                     CDaten m_pData;
 				STime Investitionsaufwandklausel = new STime();
 				STime VorhandeneSubstanzklausel = new STime();
@@ -505,9 +463,9 @@ namespace Kostenmiete
 				}
 				else
 				{
-					tempVar248 = (int)(m_pData.m_Investitionsaufwand.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.month * 100 + 0.5) / 100d;
-					Investitionsaufwandklausel.year = (int)tempVar248 / 12;
-					Investitionsaufwandklausel.month = (int)tempVar248 % 12;
+					investMonate = (int)(m_pData.m_Investitionsaufwand.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.month * 100 + 0.5) / 100d;
+					Investitionsaufwandklausel.year = (int)investMonate / 12;
+					Investitionsaufwandklausel.month = (int)investMonate % 12;
 				}
 				if (m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month == 0 || m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month == 0)
 				{
@@ -516,9 +474,9 @@ namespace Kostenmiete
 				}
 				else
 				{
-					lastdouble = (int)(m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month * 100 + 0.5) / 100d;
-					VorhandeneSubstanzklausel.year = (int)lastdouble / 12;
-					VorhandeneSubstanzklausel.month = (int)lastdouble % 12;
+					vorhMonate = (int)(m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month * 100 + 0.5) / 100d;
+					VorhandeneSubstanzklausel.year = (int)vorhMonate / 12;
+					VorhandeneSubstanzklausel.month = (int)vorhMonate % 12;
 				}
                 
 				if (VorhSubEK100 == true)
@@ -559,26 +517,25 @@ namespace Kostenmiete
 					}
 				}
 
-				InvestFKMonats = Investitionsaufwandklausel.month;
-				InvestEKMonats = Investitionsaufwandklausel.year;
+				InvestEKMonate = Investitionsaufwandklausel.month;
+				InvestEKJahre = Investitionsaufwandklausel.year;
 				m_pData = m_pDaten;
 				IAFK = m_pData.m_Kredit.Investition.Credit_1.Dauer.month;
 				IAEK = m_pData.m_Kredit.Investition.Credit_1.Dauer.year;
-				VorhSubFKMonats = VorhandeneSubstanzklausel.month;
-				VorhSubEKMonats = VorhandeneSubstanzklausel.year;
+				VorhSubEKMonate = VorhandeneSubstanzklausel.month;
+				VorhSubEKJahre = VorhandeneSubstanzklausel.year;
 				VSFK = m_pData.m_Kredit.Substanz.Credit_1.Dauer.month;
 				VSEK = m_pData.m_Kredit.Substanz.Credit_1.Dauer.year;
-                tempVar248 = System.Math.Round(m_pData.m_Ergebnis.DurchKM, 2) * 12;
 
-                lOUeberschrift.Text = "Ihre durchschnittliche Kostenmiete beträgt " + m_pData.m_Ergebnis.DurchKM.ToString("N") + " Euro/m² pro Monat bzw. " + tempVar248.ToString("N") + " Euro/m² pro Jahr. \n" + "\n" +
+                lOUeberschrift.Text = "Ihre durchschnittliche Kostenmiete beträgt " + m_pData.m_Ergebnis.DurchKM.ToString("N") + " Euro/m² pro Monat bzw. " + (System.Math.Round(m_pData.m_Ergebnis.DurchKM, 2) * 12).ToString("N") + " Euro/m² pro Jahr. \n" + "\n" +
                     "Die Laufzeit des Fremdkapitalanteils der vorhandenen Substanz beträgt " + VSEK.ToString("0") +
                     " Jahre, " + VSFK.ToString("0") + " Monate.\n" +
-                    "Die Laufzeit des Eigenkapitalanteils der vorhandenen Substanz beträgt " + VorhSubEKMonats.ToString("0") +
-                    " Jahre, " + VorhSubFKMonats.ToString("0") + " Monate.\n\n" +
+                    "Die Laufzeit des Eigenkapitalanteils der vorhandenen Substanz beträgt " + VorhSubEKJahre.ToString("0") +
+                    " Jahre, " + VorhSubEKMonate.ToString("0") + " Monate.\n\n" +
                     "Die Laufzeit des Fremdkapitalanteils des Investitionsaufwandes beträgt " + IAEK.ToString("0") +
                     " Jahre, " + IAFK.ToString("0") + " Monate.\n" +
-                    "Die Laufzeit des Eigenkapitalanteils des Investitionsaufwandes beträgt " + InvestEKMonats.ToString("0") +
-                    " Jahre, " + InvestFKMonats.ToString("0") + " Monate.";
+                    "Die Laufzeit des Eigenkapitalanteils des Investitionsaufwandes beträgt " + InvestEKJahre.ToString("0") +
+                    " Jahre, " + InvestEKMonate.ToString("0") + " Monate.";
 
                 break;
             }
@@ -588,10 +545,8 @@ namespace Kostenmiete
 
 
 
-            if (blackPen != null) ((IDisposable)blackPen).Dispose();
-
-            if (oFont != null) ((IDisposable)oFont).Dispose();
-            if (LaengsStrich != null) ((IDisposable)LaengsStrich).Dispose();
+            if (oFont != null) oFont.Dispose();
+            if (LaengsStrich != null) LaengsStrich.Dispose();
 
         }
     }
