@@ -8,15 +8,12 @@ namespace Kostenmiete
     {
         private void bUebernehmen_Click(object sender, EventArgs e)
         {
-            var obj = true;
             var flag = true;
             var flag2 = false;
             var pruefen = false;
             var leeren = false;
             var berechnen = false;
-            TableLayoutPanelCellPosition cellPosition;
-            cellPosition = tableLayoutPanel1.GetCellPosition(pAendern);
-            var row = cellPosition.Row;
+            var row = tableLayoutPanel1.GetCellPosition(pAendern).Row;
             if (double.IsNaN(Module1.zahl(tbAendern.Text)))
                 MessageBox.Show("Bitte geben Sie eine Zahl ein", "Falsche Eingabe", MessageBoxButtons.OK);
             else if (tbAendern.Text != "" && cbAendern.Text == "Prozent" && Module1.pruefeBereich(tbAendern.Text, 0.0, 100.0) ||
@@ -89,9 +86,8 @@ namespace Kostenmiete
                     case 1:
                         if (cbAendern.SelectedIndex == 0)
                         {
-                            var pDaten = m_pDaten;
                             if (m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent +
-                                (pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + Convert.ToDouble(tbAendern.Text)) <= 100.0)
+                                (m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + Convert.ToDouble(tbAendern.Text)) <= 100.0)
                             {
                                 m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(tbAendern.Text);
                                 m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent = Convert.ToDouble(tbAendern.Text);
@@ -108,11 +104,11 @@ namespace Kostenmiete
                         }
                         else if (cbAendern.SelectedIndex == 2)
                         {
-                            var num = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
+                            var anteil = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
                                       m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                            var num2 = Convert.ToDouble((num).ToString());
+                            var gerundet = Convert.ToDouble(anteil.ToString());
 
-                            if (num2 >= 0.0 && num2 <= 100.0)
+                            if (gerundet >= 0.0 && gerundet <= 100.0)
                             {
                                 m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent =
                                     Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
@@ -144,9 +140,8 @@ namespace Kostenmiete
                         pruefen = true;
                         if (!double.IsNaN(Module1.zahl(tbAendernPerc2.Text)))
                         {
-                            var pDaten2 = m_pDaten;
                             if (m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent +
-                                (pDaten2.m_Kredit.Substanz.Credit_1.Sum.percent +
+                                (m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent +
                                  Convert.ToDouble(tbAendernPerc2.Text)) <= 100.0)
                             {
                                 m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(tbAendernPerc2.Text);
@@ -162,8 +157,7 @@ namespace Kostenmiete
 
                         if (double.IsNaN(Module1.zahl(tbAendernPerc3.Text)))
                             break;
-                        var pDaten3 = m_pDaten;
-                        if (m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + (pDaten3.m_Kredit.Substanz.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <= 100.0)
+                        if (m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + (m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <= 100.0)
                             m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(tbAendernPerc3.Text);
                         else
                             Module1.zeigeMeldung("Die Summe des Fremdkapitalanteils der vorhandenen Substanz darf 100% nicht übersteigen.", "Eingabefehler");
@@ -203,23 +197,21 @@ namespace Kostenmiete
                         leeren = !flag;
                         break;
                     case 9:
-                        var pDaten4 = m_pDaten;
-                        pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(tbAendern.Text);
+                        m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(tbAendern.Text);
                         berechnen = true;
                         if (!keineRücklage)
                             break;
-                        pDaten4.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent =
-                            pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent;
+                        m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent =
+                            m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent;
                         break;
                     case 10:
                         if (Convert.ToDouble(tbAendern.Text) == 0.0)
                         {
-                            var pDaten5 = m_pDaten;
-                            if (pDaten5.m_Bewirtschaftungskosten.AbschreibungHGB.percent == 0.0)
+                            if (m_pDaten.m_Bewirtschaftungskosten.AbschreibungHGB.percent == 0.0)
                             {
                                 keineRücklage = true;
-                                pDaten5.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent =
-                                    pDaten5.m_VorhandeneSubstanz.Eigenkapital.percent;
+                                m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent =
+                                    m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent;
                                 berechnen = true;
                                 break;
                             }
@@ -270,9 +262,8 @@ namespace Kostenmiete
                         //Berechung des FKapitals;
                         if (cbAendern.SelectedIndex == 0)
                         {
-                            var pDaten6 = m_pDaten;
                             if (m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent +
-                                (pDaten6.m_Kredit.Investition.Credit_2.Sum.percent + Convert.ToDouble(tbAendern.Text)) <=
+                                (m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent + Convert.ToDouble(tbAendern.Text)) <=
                                 100.0)
                             {
                                 m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent =
@@ -290,17 +281,16 @@ namespace Kostenmiete
                         }
                         else if (cbAendern.SelectedIndex == 2)
                         {
-                            var num2 = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
+                            var anteil = Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
                                        m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
 
-                            if (Module1.pruefeBereich(num2.ToString(), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(anteil.ToString(), 0.0, 100.0, true))
                             {
-                                var pDaten7 = m_pDaten;
-                                pDaten7.m_Investitionsaufwand.Substanz.FKapital.percent =
+                                m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent =
                                     Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text) /
-                                    pDaten7.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                pDaten7.m_Kredit.Investition.Credit_1.Sum.percent =
-                                    pDaten7.m_Investitionsaufwand.Substanz.FKapital.percent;
+                                    m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                                m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent =
+                                    m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent;
                                 flag2 = true;
                             }
                             else
@@ -316,11 +306,10 @@ namespace Kostenmiete
                                      Convert.ToDouble(tbAendern.Text) / m_pDaten.m_Investitionsaufwand.Substanz.Sum.month *
                                      100.0, 0.0, 100.0))
                         {
-                            var pDaten8 = m_pDaten;
-                            pDaten8.m_Investitionsaufwand.Substanz.FKapital.percent =
-                                Convert.ToDouble(tbAendern.Text) / pDaten8.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                            pDaten8.m_Kredit.Investition.Credit_1.Sum.percent =
-                                pDaten8.m_Investitionsaufwand.Substanz.FKapital.percent;
+                            m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent =
+                                Convert.ToDouble(tbAendern.Text) / m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                            m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent =
+                                m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent;
                             flag2 = true;
                         }
 
@@ -328,9 +317,8 @@ namespace Kostenmiete
                         pruefen = true;
                         if (!double.IsNaN(Module1.zahl(tbAendernPerc2.Text)))
                         {
-                            var pDaten9 = m_pDaten;
                             if (m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent +
-                                (pDaten9.m_Kredit.Investition.Credit_1.Sum.percent +
+                                (m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent +
                                  Convert.ToDouble(tbAendernPerc2.Text)) <= 100.0)
                             {
                                 m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent =
@@ -347,9 +335,8 @@ namespace Kostenmiete
 
                         if (double.IsNaN(Module1.zahl(tbAendernPerc3.Text)))
                             break;
-                        var pDaten10 = m_pDaten;
                         if (m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent +
-                            (pDaten10.m_Kredit.Investition.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <=
+                            (m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent + Convert.ToDouble(tbAendernPerc3.Text)) <=
                             100.0)
                             m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(tbAendernPerc3.Text);
                         else
@@ -415,8 +402,8 @@ namespace Kostenmiete
 
                         if (cbAendern.SelectedIndex == 1)
                         {
-                            var num3 = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar + 0.04;
-                            if (Module1.pruefeBereich(num3.ToString(""), 0.0, 100.0, true))
+                            var prozent = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar + 0.04;
+                            if (Module1.pruefeBereich(prozent.ToString(""), 0.0, 100.0, true))
                             {
                                 berechnen = true;
                                 if (!(Convert.ToDouble(tbAendern.Text) != 0.0))
@@ -425,25 +412,23 @@ namespace Kostenmiete
                                     break;
                                 }
 
-                                var pDaten11 = m_pDaten;
-                                pDaten11.m_Bewirtschaftungskosten.Mietausfallwagnis.percent =
-                                    Convert.ToDouble(tbAendern.Text) * 100.0 / pDaten11.m_Ergebnis.CalcVar + 0.04;
+                                m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.percent =
+                                    Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar + 0.04;
                                 break;
                             }
                         }
 
                         if (cbAendern.SelectedIndex == 2)
                         {
-                            var num4 = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar / 12.0 +
+                            var prozent = Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar / 12.0 +
                                        0.04;
-                            if (Module1.pruefeBereich(num4.ToString(""), 0.0, 100.0, true))
+                            if (Module1.pruefeBereich(prozent.ToString(""), 0.0, 100.0, true))
                             {
                                 berechnen = true;
                                 if (Convert.ToDouble(tbAendern.Text) != 0.0)
                                 {
-                                    var pDaten12 = m_pDaten;
-                                    pDaten12.m_Bewirtschaftungskosten.Mietausfallwagnis.percent =
-                                        Convert.ToDouble(tbAendern.Text) * 100.0 / pDaten12.m_Ergebnis.CalcVar / 12.0 +
+                                    m_pDaten.m_Bewirtschaftungskosten.Mietausfallwagnis.percent =
+                                        Convert.ToDouble(tbAendern.Text) * 100.0 / m_pDaten.m_Ergebnis.CalcVar / 12.0 +
                                         0.04;
                                     break;
                                 }
@@ -469,17 +454,15 @@ namespace Kostenmiete
 
                         if (cbAendern.SelectedIndex == 1)
                         {
-                            var pDaten13 = m_pDaten;
-                            var num5 = Convert.ToDouble(tbAendern.Text) * 100.0 * 12.0 /
-                                       (pDaten13.m_Investitionsaufwand.Substanz.Sum.month +
-                                        pDaten13.m_VorhandeneSubstanz.Substanz.Sum.month);
-                            if (Module1.pruefeBereich(num5.ToString(""), 0.0, 100.0, true))
+                            var prozent = Convert.ToDouble(tbAendern.Text) * 100.0 * 12.0 /
+                                       (m_pDaten.m_Investitionsaufwand.Substanz.Sum.month +
+                                        m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month);
+                            if (Module1.pruefeBereich(prozent.ToString(""), 0.0, 100.0, true))
                             {
-                                var pDaten14 = m_pDaten;
-                                pDaten14.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
+                                m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
                                     Convert.ToDouble(tbAendern.Text) * 100.0 * 12.0 /
-                                    (pDaten14.m_Investitionsaufwand.Substanz.Sum.month +
-                                     pDaten14.m_VorhandeneSubstanz.Substanz.Sum.month);
+                                    (m_pDaten.m_Investitionsaufwand.Substanz.Sum.month +
+                                     m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month);
                                 berechnen = true;
                                 break;
                             }
@@ -487,17 +470,15 @@ namespace Kostenmiete
 
                         if (cbAendern.SelectedIndex == 2)
                         {
-                            var pDaten15 = m_pDaten;
-                            var num6 = Convert.ToDouble(tbAendern.Text) * 100.0 /
-                                       (pDaten15.m_Investitionsaufwand.Substanz.Sum.month +
-                                        pDaten15.m_VorhandeneSubstanz.Substanz.Sum.month);
-                            if (Module1.pruefeBereich(num6.ToString(""), 0.0, 100.0, true))
+                            var prozent = Convert.ToDouble(tbAendern.Text) * 100.0 /
+                                       (m_pDaten.m_Investitionsaufwand.Substanz.Sum.month +
+                                        m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month);
+                            if (Module1.pruefeBereich(prozent.ToString(""), 0.0, 100.0, true))
                             {
-                                var pDaten16 = m_pDaten;
-                                pDaten16.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
+                                m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent =
                                     Convert.ToDouble(tbAendern.Text) * 100.0 /
-                                    (pDaten16.m_Investitionsaufwand.Substanz.Sum.month +
-                                     pDaten16.m_VorhandeneSubstanz.Substanz.Sum.month);
+                                    (m_pDaten.m_Investitionsaufwand.Substanz.Sum.month +
+                                     m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month);
                                 berechnen = true;
                                 break;
                             }
@@ -518,13 +499,12 @@ namespace Kostenmiete
 
                         if (cbAendern.SelectedIndex == 1)
                         {
-                            var num7 = Convert.ToDouble(tbAendern.Text) *
+                            var summe = Convert.ToDouble(tbAendern.Text) *
                                        m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr * 12.0;
-                            if (Module1.pruefeBereich(num7.ToString(""), 0.0, 100000.0, true))
+                            if (Module1.pruefeBereich(summe.ToString(""), 0.0, 100000.0, true))
                             {
-                                var pDaten17 = m_pDaten;
-                                pDaten17.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
-                                    Convert.ToDouble(tbAendern.Text) * pDaten17.m_Bewirtschaftungskosten.DurchWohnraumGr *
+                                m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
+                                    Convert.ToDouble(tbAendern.Text) * m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr *
                                     12.0;
                                 berechnen = true;
                                 break;
@@ -533,14 +513,13 @@ namespace Kostenmiete
 
                         if (cbAendern.SelectedIndex == 2)
                         {
-                            var num8 = Convert.ToDouble(tbAendern.Text) *
+                            var summe = Convert.ToDouble(tbAendern.Text) *
                                        m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr;
-                            if (Module1.pruefeBereich(num8.ToString(""), 0.0, 100000.0, true))
+                            if (Module1.pruefeBereich(summe.ToString(""), 0.0, 100000.0, true))
                             {
-                                var pDaten18 = m_pDaten;
-                                pDaten18.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
+                                m_pDaten.m_Bewirtschaftungskosten.Verwaltungsaufwand.Sum =
                                     Convert.ToDouble(tbAendern.Text) *
-                                    pDaten18.m_Bewirtschaftungskosten.DurchWohnraumGr;
+                                    m_pDaten.m_Bewirtschaftungskosten.DurchWohnraumGr;
                                 berechnen = true;
                                 break;
                             }
@@ -574,7 +553,7 @@ namespace Kostenmiete
                     tbAendern.Clear();
                     tbAendern.Select();
                 }
-                else if (berechnen || pruefen && flag2 == obj)
+                else if (berechnen || pruefen && flag2)
                 {
                     m_pDaten.calcVorhandeneSubstanz();
                     m_pDaten.calcInvestitionsAufwand();
@@ -594,69 +573,53 @@ namespace Kostenmiete
             var text = "Abbruch";
             if (MessageBox.Show("Wollen Sie wirklich die Schritt für Schritt Anleitung abbrechen?", text,
                 MessageBoxButtons.YesNo) != DialogResult.Yes) return;
-            var panel = pSchritt;
-            panel.Dock = DockStyle.None;
-            var size = new Size(0, 0);
-            panel.Size = size;
+            pSchritt.Dock = DockStyle.None;
+            pSchritt.Size = new Size(0, 0);
             hilfeToolStripMenuItem.Text = "Anleitung";
             hilfeToolStripMenuItem.Visible = true;
             kontaktToolStripMenuItem.Visible = true;
-            var pDatenTemp = m_pDatenTemp;
-            m_pDaten = pDatenTemp;
-            var disposable = pDatenTemp as IDisposable;
+            m_pDaten = m_pDatenTemp;
+            var disposable = m_pDatenTemp as IDisposable;
             if (disposable == null) return;
             disposable.Dispose();
         }
 
         private void zurückToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var obj = true;
             dateiSpeichernToolStripMenuItem.Visible = false;
             dateiÖffnenToolStripMenuItem.Visible = false;
             hilfeToolStripMenuItem.Visible = true;
             kontaktToolStripMenuItem.Visible = true;
             NameToolStripMenuItem.Visible = false;
             Form2.Hide();
-            var panel = PRechnung;
-            panel.Dock = DockStyle.None;
-            var size = new Size(0, 0);
-            panel.Size = size;
+            PRechnung.Dock = DockStyle.None;
+            PRechnung.Size = new Size(0, 0);
             zurückToolStripMenuItem.Visible = false;
             druckenToolStripMenuItem.Visible = false;
             hilfeToolStripMenuItem.Text = "Anleitung";
             hilfeToolStripMenuItem.Visible = true;
-            size = new Size(1000, 700);
-            ClientSize = size;
-            if (fVollbild.m_shown != obj)
+            ClientSize = new Size(1000, 700);
+            if (fVollbild.m_shown != true)
                 return;
-            var primaryScreen = Screen.PrimaryScreen;
-            var bounds = Screen.PrimaryScreen.Bounds;
-            var point = new Point((primaryScreen.Bounds.Width - Width) / 2, (bounds.Height - Height) / 2);
-            Location = point;
+            Location = new Point((Screen.PrimaryScreen.Bounds.Width - Width) / 2, (Screen.PrimaryScreen.Bounds.Height - Height) / 2);
         }
 
         private void bPlus_Click(object sender, EventArgs e)
         {
-            var cellPosition = new TableLayoutPanelCellPosition();
-            cellPosition = tableLayoutPanel1.GetCellPosition(pAendern);
-            var row = cellPosition.Row;
+            var row = tableLayoutPanel1.GetCellPosition(pAendern).Row;
             switch (row)
             {
                 case 2:
                 case 6:
                 case 7:
-                    var pDaten2 = m_pDaten;
-                    var substanz = pDaten2.m_Kredit.Substanz.CreditCount;
-                    if (substanz != 3)
-                        pDaten2.m_Kredit.Substanz.CreditCount = substanz + 1;
+                    if (m_pDaten.m_Kredit.Substanz.CreditCount != 3)
+                        m_pDaten.m_Kredit.Substanz.CreditCount++;
                     return;
                 case 16:
                 case 20:
                 case 21:
-                    var pDaten = m_pDaten;
-                    var investition = pDaten.m_Kredit.Investition.CreditCount;
-                    if (investition != 3)
-                        pDaten.m_Kredit.Investition.CreditCount = investition + 1;
+                    if (m_pDaten.m_Kredit.Investition.CreditCount != 3)
+                        m_pDaten.m_Kredit.Investition.CreditCount++;
                     return;
             }
         }
