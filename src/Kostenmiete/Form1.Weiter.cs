@@ -8,7 +8,6 @@ namespace Kostenmiete
     {
         private void bOWeiter_Click(object sender, EventArgs e)
         {
-            var flag = true;
             var flag2 = false;
             if ((this.SchrittZaehler == 4 && !this.rbOJa.Checked && !this.rbONein.Checked) || (this.SchrittZaehler == 9 && !this.rbOJa.Checked && !this.rbONein.Checked) || (this.SchrittZaehler == 15 && !this.rbOJa.Checked && !this.rbONein.Checked) || (this.SchrittZaehler == 20 && !this.rbOJa.Checked && !this.rbONein.Checked))
             {
@@ -71,9 +70,8 @@ namespace Kostenmiete
                         case 2:
                             if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
-                                var pDaten = this.m_pDaten;
-                                pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten.m_Kredit.Substanz.Credit_1.Zins.percent = pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent;
+                                this.m_pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Substanz.Credit_1.Zins.percent = this.m_pDaten.m_VorhandeneSubstanz.Annuitaet.Zins.percent;
                                 flag2 = true;
                             }
 
@@ -82,9 +80,8 @@ namespace Kostenmiete
                         case 3:
                             if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
-                                var pDaten = this.m_pDaten;
-                                pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten.m_Kredit.Substanz.Credit_1.Tilgung.percent = pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent;
+                                this.m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Substanz.Credit_1.Tilgung.percent = this.m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent;
                                 flag2 = true;
                             }
 
@@ -108,11 +105,10 @@ namespace Kostenmiete
                                     }
                                     else if (this.tbOEingabeMonat.Text != "Euro/m²")
                                     {
-                                        var pDaten = this.m_pDaten;
-                                        var num = pDaten.m_Kredit.SubstanzSum.month / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        var bisherigerAnteil = this.m_pDaten.m_Kredit.SubstanzSum.month / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + bisherigerAnteil, 0.0, 100.0))
                                         {
-                                            pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                                            this.m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                             flag2 = true;
                                         }
                                     }
@@ -130,17 +126,15 @@ namespace Kostenmiete
                                     }
                                     else if (this.tbOEingabeMonat.Text != "Euro/m²")
                                     {
-                                        var pDaten = this.m_pDaten;
-                                        var num = pDaten.m_Kredit.SubstanzSum.month / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
-                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        var bisherigerAnteil = this.m_pDaten.m_Kredit.SubstanzSum.month / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0 + bisherigerAnteil, 0.0, 100.0))
                                         {
-                                            pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
+                                            this.m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                             flag2 = true;
                                         }
                                     }
                                 }
-                                var pDaten2 = this.m_pDaten;
-                                pDaten2.m_VorhandeneSubstanz.Substanz.FKapital.percent = pDaten2.m_Kredit.Substanz.Credit_2.Sum.percent + pDaten2.m_Kredit.Substanz.Credit_1.Sum.percent + pDaten2.m_Kredit.Substanz.Credit_3.Sum.percent;
+                                this.m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = this.m_pDaten.m_Kredit.Substanz.Credit_2.Sum.percent + this.m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent + this.m_pDaten.m_Kredit.Substanz.Credit_3.Sum.percent;
                                 break;
                             }
                         case 6:
@@ -160,16 +154,14 @@ namespace Kostenmiete
                         case 7:
                             if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 2 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
-                                var pDaten3 = this.m_pDaten;
-                                pDaten3.m_Kredit.Substanz.Credit_2.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten3.m_Kredit.Substanz.CreditCount++;
+                                this.m_pDaten.m_Kredit.Substanz.Credit_2.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Substanz.CreditCount++;
                                 flag2 = true;
                             }
                             else if (this.m_pDaten.m_Kredit.Substanz.CreditCount + 1 == 3 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
-                                var pDaten3 = this.m_pDaten;
-                                pDaten3.m_Kredit.Substanz.Credit_3.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten3.m_Kredit.Substanz.CreditCount++;
+                                this.m_pDaten.m_Kredit.Substanz.Credit_3.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Substanz.CreditCount++;
                                 flag2 = true;
                             }
 
@@ -184,9 +176,8 @@ namespace Kostenmiete
                         case 8:
                             if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
-                                var pDaten4 = this.m_pDaten;
-                                pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = pDaten4.calcEKAmmort(pDaten4.m_VorhandeneSubstanz.Annuitaet.Dauer, pDaten4.m_VorhandeneSubstanz.Substanz.EKapital.month, pDaten4.m_VorhandeneSubstanz.Eigenkapital.percent);
+                                this.m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = this.m_pDaten.calcEKAmmort(this.m_pDaten.m_VorhandeneSubstanz.Annuitaet.Dauer, this.m_pDaten.m_VorhandeneSubstanz.Substanz.EKapital.month, this.m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent);
                                 flag2 = true;
                             }
 
@@ -202,11 +193,10 @@ namespace Kostenmiete
                             }
                             else if (this.tbOEingabe.Text != "" && Module1.zahl(this.tbOEingabe.Text) >= 40.0 && Module1.zahl(this.tbOEingabe.Text) <= 100.0)
                             {
-                                var pDaten5 = this.m_pDaten;
-                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = pDaten5.calcEKAmmort(pDaten5.m_VorhandeneSubstanz.Annuitaet.Dauer, pDaten5.m_VorhandeneSubstanz.Substanz.EKapital.month, Convert.ToDouble(this.tbOEingabe.Text), this.m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent);
+                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent = this.m_pDaten.calcEKAmmort(this.m_pDaten.m_VorhandeneSubstanz.Annuitaet.Dauer, this.m_pDaten.m_VorhandeneSubstanz.Substanz.EKapital.month, Convert.ToDouble(this.tbOEingabe.Text), this.m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent);
                                 flag2 = true;
                             }
-                            else if (this.label27.Visible == flag)
+                            else if (this.label27.Visible)
                             {
                                 Module1.pruefeBereich(this.tbOEingabe.Text, 40.0, 100.0);
                             }
@@ -250,9 +240,8 @@ namespace Kostenmiete
                         case 13:
                             if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
-                                var pDaten6 = this.m_pDaten;
-                                pDaten6.m_Investitionsaufwand.Annuitaet.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten6.m_Kredit.Investition.Credit_1.Zins.percent = pDaten6.m_Investitionsaufwand.Annuitaet.Zins.percent;
+                                this.m_pDaten.m_Investitionsaufwand.Annuitaet.Zins.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Investition.Credit_1.Zins.percent = this.m_pDaten.m_Investitionsaufwand.Annuitaet.Zins.percent;
                                 flag2 = true;
                             }
 
@@ -261,9 +250,8 @@ namespace Kostenmiete
                         case 14:
                             if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
-                                var pDaten6 = this.m_pDaten;
-                                pDaten6.m_Investitionsaufwand.Annuitaet.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten6.m_Kredit.Investition.Credit_1.Tilgung.percent = pDaten6.m_Investitionsaufwand.Annuitaet.Tilgung.percent;
+                                this.m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Investition.Credit_1.Tilgung.percent = this.m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent;
                                 flag2 = true;
                             }
 
@@ -287,11 +275,10 @@ namespace Kostenmiete
                                     }
                                     else if (this.tbOEingabeMonat.Text != "Euro/m²")
                                     {
-                                        var pDaten6 = this.m_pDaten;
-                                        var num = pDaten6.m_Kredit.InvestitionSum.month / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        var bisherigerAnteil = this.m_pDaten.m_Kredit.InvestitionSum.month / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + bisherigerAnteil, 0.0, 100.0))
                                         {
-                                            pDaten6.m_Kredit.Investition.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                                            this.m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                             flag2 = true;
                                         }
                                     }
@@ -309,17 +296,15 @@ namespace Kostenmiete
                                     }
                                     else if (this.tbOEingabeMonat.Text != "Euro/m²")
                                     {
-                                        var pDaten6 = this.m_pDaten;
-                                        var num = pDaten6.m_Kredit.InvestitionSum.month / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
-                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + num, 0.0, 100.0))
+                                        var bisherigerAnteil = this.m_pDaten.m_Kredit.InvestitionSum.month / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                                        if (Module1.pruefeBereich(Module1.zahl(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0 + bisherigerAnteil, 0.0, 100.0))
                                         {
-                                            pDaten6.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / pDaten6.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
+                                            this.m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) / this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                             flag2 = true;
                                         }
                                     }
                                 }
-                                var pDaten2 = this.m_pDaten;
-                                pDaten2.m_Investitionsaufwand.Substanz.FKapital.percent = pDaten2.m_Kredit.Investition.Credit_2.Sum.percent + pDaten2.m_Kredit.Investition.Credit_1.Sum.percent + pDaten2.m_Kredit.Investition.Credit_3.Sum.percent;
+                                this.m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent = this.m_pDaten.m_Kredit.Investition.Credit_2.Sum.percent + this.m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent + this.m_pDaten.m_Kredit.Investition.Credit_3.Sum.percent;
                                 break;
                             }
                         case 17:
@@ -339,16 +324,14 @@ namespace Kostenmiete
                         case 18:
                             if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 2 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
-                                var pDaten7 = this.m_pDaten;
-                                pDaten7.m_Kredit.Investition.Credit_2.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten7.m_Kredit.Investition.CreditCount++;
+                                this.m_pDaten.m_Kredit.Investition.Credit_2.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Investition.CreditCount++;
                                 flag2 = true;
                             }
                             else if (this.m_pDaten.m_Kredit.Investition.CreditCount + 1 == 3 && Module1.pruefeBereich(this.tbOEingabe.Text, 0.1, 100.0))
                             {
-                                var pDaten7 = this.m_pDaten;
-                                pDaten7.m_Kredit.Investition.Credit_3.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                pDaten7.m_Kredit.Investition.CreditCount++;
+                                this.m_pDaten.m_Kredit.Investition.Credit_3.Tilgung.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Kredit.Investition.CreditCount++;
                                 flag2 = true;
                             }
 
@@ -363,9 +346,8 @@ namespace Kostenmiete
                         case 19:
                             if (this.tbOEingabe.Text != "" && Module1.pruefeBereich(this.tbOEingabe.Text, 0.0, 100.0))
                             {
-                                var pDaten8 = this.m_pDaten;
-                                pDaten8.m_Investitionsaufwand.Eigenkapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
-                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = pDaten8.calcEKAmmort(pDaten8.m_Investitionsaufwand.Annuitaet.Dauer, pDaten8.m_Investitionsaufwand.Substanz.EKapital.month, pDaten8.m_Investitionsaufwand.Eigenkapital.percent);
+                                this.m_pDaten.m_Investitionsaufwand.Eigenkapital.percent = Convert.ToDouble(this.tbOEingabe.Text);
+                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = this.m_pDaten.calcEKAmmort(this.m_pDaten.m_Investitionsaufwand.Annuitaet.Dauer, this.m_pDaten.m_Investitionsaufwand.Substanz.EKapital.month, this.m_pDaten.m_Investitionsaufwand.Eigenkapital.percent);
                                 flag2 = true;
                             }
 
@@ -381,11 +363,10 @@ namespace Kostenmiete
                             }
                             else if (this.tbOEingabe.Text != "" && Module1.zahl(this.tbOEingabe.Text) >= 40.0D && Module1.zahl(this.tbOEingabe.Text) <= 100.0)
                             {
-                                var pDaten9 = this.m_pDaten;
-                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = pDaten9.calcEKAmmort(pDaten9.m_Investitionsaufwand.Annuitaet.Dauer, pDaten9.m_Investitionsaufwand.Substanz.EKapital.month, Convert.ToDouble(this.tbOEingabe.Text), this.m_pDaten.m_Investitionsaufwand.Eigenkapital.percent);
+                                this.m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent = this.m_pDaten.calcEKAmmort(this.m_pDaten.m_Investitionsaufwand.Annuitaet.Dauer, this.m_pDaten.m_Investitionsaufwand.Substanz.EKapital.month, Convert.ToDouble(this.tbOEingabe.Text), this.m_pDaten.m_Investitionsaufwand.Eigenkapital.percent);
                                 flag2 = true;
                             }
-                            else if (this.label27.Visible == flag)
+                            else if (this.label27.Visible)
                             {
                                 Module1.pruefeBereich(this.tbOEingabe.Text, 40.0, 100.0);
                             }
@@ -462,22 +443,20 @@ namespace Kostenmiete
                             {
                                 if (this.tbOEingabeMonat.Text != "Euro/m²  pro Monat")
                                 {
-                                    var pDaten10 = this.m_pDaten;
-                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month + this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
                                     if (d >= 0.0 && d <= 100.0)
                                     {
-                                        pDaten10.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month);
+                                        this.m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabeMonat.Text) * 100.0 * 12.0 / (this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month + this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month);
                                         flag2 = true;
                                     }
                                 }
 
                                 if (!flag2 && this.tbOEingabeJahr.Text != "Euro/m²  pro Jahr")
                                 {
-                                    var pDaten10 = this.m_pDaten;
-                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeJahr.Text) * 100.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
+                                    var d = Convert.ToDouble((Module1.zahl(this.tbOEingabeJahr.Text) * 100.0 / (this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month + this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month)).ToString(""));
                                     if (d >= 0.0 && d <= 100.0)
                                     {
-                                        pDaten10.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) * 100.0 / (pDaten10.m_Investitionsaufwand.Substanz.Sum.month + pDaten10.m_VorhandeneSubstanz.Substanz.Sum.month);
+                                        this.m_pDaten.m_Bewirtschaftungskosten.Instandhaltungsaufwand.percent = Convert.ToDouble(this.tbOEingabeJahr.Text) * 100.0 / (this.m_pDaten.m_Investitionsaufwand.Substanz.Sum.month + this.m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month);
                                         flag2 = true;
                                     }
                                 }
@@ -540,7 +519,7 @@ namespace Kostenmiete
                     }
                 }
 
-                if (flag2 == flag)
+                if (flag2)
                 {
                     this.SchrittZaehler++;
                     this.lOMehrHintergrund.Visible = false;
