@@ -451,41 +451,39 @@ namespace Kostenmiete
                     double VorhSubEKJahre;
                     int EKlaufzeit;
                     double vorhMonate;
-                    CDaten m_pData;
 				STime Investitionsaufwandklausel = new STime();
 				STime VorhandeneSubstanzklausel = new STime();
 
-				m_pData = m_pDaten;
-				if (m_pData.m_Investitionsaufwand.Substanz.EKapital.month == 0 || m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.month == 0)
+				if (m_pDaten.m_Investitionsaufwand.Substanz.EKapital.month == 0 || m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.month == 0)
 				{
 					Investitionsaufwandklausel.year = 0;
 					Investitionsaufwandklausel.month = 0;
 				}
 				else
 				{
-					investMonate = (int)(m_pData.m_Investitionsaufwand.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.month * 100 + 0.5) / 100d;
+					investMonate = (int)(m_pDaten.m_Investitionsaufwand.Substanz.EKapital.month / m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.month * 100 + 0.5) / 100d;
 					Investitionsaufwandklausel.year = (int)investMonate / 12;
 					Investitionsaufwandklausel.month = (int)investMonate % 12;
 				}
-				if (m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month == 0 || m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month == 0)
+				if (m_pDaten.m_VorhandeneSubstanz.Substanz.EKapital.month == 0 || m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.month == 0)
 				{
 					VorhandeneSubstanzklausel.year = 0;
 					VorhandeneSubstanzklausel.month = 0;
 				}
 				else
 				{
-					vorhMonate = (int)(m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month / m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.month * 100 + 0.5) / 100d;
+					vorhMonate = (int)(m_pDaten.m_VorhandeneSubstanz.Substanz.EKapital.month / m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.month * 100 + 0.5) / 100d;
 					VorhandeneSubstanzklausel.year = (int)vorhMonate / 12;
 					VorhandeneSubstanzklausel.month = (int)vorhMonate % 12;
 				}
                 
 				if (VorhSubEK100 == true)
 				{
-					VSFK = m_pData.m_VorhandeneSubstanz.Substanz.EKapital.month;
-					VSEK = m_pData.m_VorhandeneSubstanz.Eigenkapital.percent / 12;
-					IAFK = (m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent / 12 * VSFK + VSEK * VSFK) / 100d;
+					VSFK = m_pDaten.m_VorhandeneSubstanz.Substanz.EKapital.month;
+					VSEK = m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent / 12;
+					IAFK = (m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent / 12 * VSFK + VSEK * VSFK) / 100d;
 					EKlaufzeit = 0;
-                    if (IAFK > 0 && m_pData.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent > 0)
+                    if (IAFK > 0 && m_pDaten.m_Bewirtschaftungskosten.Ruecklage.EKapital.percent > 0)
                     {
                         do
                         {
@@ -493,18 +491,17 @@ namespace Kostenmiete
                             VSFK = VSFK - (IAFK - (VSEK * VSFK) / 100);
                         } while (!(VSFK < 0));
                         months = EKlaufzeit / 12;
-                        VorhandeneSubstanzklausel.year = m_pData.roundDouble(months);
+                        VorhandeneSubstanzklausel.year = m_pDaten.roundDouble(months);
                         VorhandeneSubstanzklausel.month = EKlaufzeit - months * 12;
                     }
 				}
 				if (InvestEK100 == true)
 				{
-                    m_pData = m_pDaten;
-                    IAFK = m_pData.m_Investitionsaufwand.Substanz.EKapital.month;
-                    IAEK = m_pData.m_Investitionsaufwand.Eigenkapital.percent / 12;
-                    VSFK = (m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent / 12 * IAFK + IAEK * IAFK) / 100d;
+                    IAFK = m_pDaten.m_Investitionsaufwand.Substanz.EKapital.month;
+                    IAEK = m_pDaten.m_Investitionsaufwand.Eigenkapital.percent / 12;
+                    VSFK = (m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent / 12 * IAFK + IAEK * IAFK) / 100d;
                     months = 0;
-                    if (VSFK > 0 && m_pData.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent > 0)
+                    if (VSFK > 0 && m_pDaten.m_Bewirtschaftungskosten.Ruecklage.FKapital.percent > 0)
                     {
 						do
 						{
@@ -512,22 +509,21 @@ namespace Kostenmiete
 							IAFK = IAFK - (VSFK - (IAEK * IAFK) / 100);
 						} while (!(IAFK < 0));
 						EKlaufzeit = months / 12;
-						Investitionsaufwandklausel.year = m_pData.roundDouble(EKlaufzeit);
+						Investitionsaufwandklausel.year = m_pDaten.roundDouble(EKlaufzeit);
 						Investitionsaufwandklausel.month = months - EKlaufzeit * 12;
 					}
 				}
 
 				InvestEKMonate = Investitionsaufwandklausel.month;
 				InvestEKJahre = Investitionsaufwandklausel.year;
-				m_pData = m_pDaten;
-				IAFK = m_pData.m_Kredit.Investition.Credit_1.Dauer.month;
-				IAEK = m_pData.m_Kredit.Investition.Credit_1.Dauer.year;
+				IAFK = m_pDaten.m_Kredit.Investition.Credit_1.Dauer.month;
+				IAEK = m_pDaten.m_Kredit.Investition.Credit_1.Dauer.year;
 				VorhSubEKMonate = VorhandeneSubstanzklausel.month;
 				VorhSubEKJahre = VorhandeneSubstanzklausel.year;
-				VSFK = m_pData.m_Kredit.Substanz.Credit_1.Dauer.month;
-				VSEK = m_pData.m_Kredit.Substanz.Credit_1.Dauer.year;
+				VSFK = m_pDaten.m_Kredit.Substanz.Credit_1.Dauer.month;
+				VSEK = m_pDaten.m_Kredit.Substanz.Credit_1.Dauer.year;
 
-                lOUeberschrift.Text = "Ihre durchschnittliche Kostenmiete beträgt " + m_pData.m_Ergebnis.DurchKM.ToString("N") + " Euro/m² pro Monat bzw. " + (System.Math.Round(m_pData.m_Ergebnis.DurchKM, 2) * 12).ToString("N") + " Euro/m² pro Jahr. \n" + "\n" +
+                lOUeberschrift.Text = "Ihre durchschnittliche Kostenmiete beträgt " + m_pDaten.m_Ergebnis.DurchKM.ToString("N") + " Euro/m² pro Monat bzw. " + (System.Math.Round(m_pDaten.m_Ergebnis.DurchKM, 2) * 12).ToString("N") + " Euro/m² pro Jahr. \n" + "\n" +
                     "Die Laufzeit des Fremdkapitalanteils der vorhandenen Substanz beträgt " + VSEK.ToString("0") +
                     " Jahre, " + VSFK.ToString("0") + " Monate.\n" +
                     "Die Laufzeit des Eigenkapitalanteils der vorhandenen Substanz beträgt " + VorhSubEKJahre.ToString("0") +
