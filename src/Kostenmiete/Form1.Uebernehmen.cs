@@ -8,8 +8,8 @@ namespace Kostenmiete
     {
         private void bUebernehmen_Click(object sender, EventArgs e)
         {
-            var flag = true;
-            var flag2 = false;
+            var gueltig = true;
+            var uebernommen = false;
             var pruefen = false;
             var leeren = false;
             var berechnen = false;
@@ -24,7 +24,7 @@ namespace Kostenmiete
                     case 0:
                         if (cbAendern.SelectedIndex == 0 && Convert.ToDouble(tbAendern.Text) > 100000.0)
                         {
-                            flag = false;
+                            gueltig = false;
                             MessageBox.Show("Bitte geben Sie einen Wert zwischen 0 und 100.000 an", "Falsche Eingabe",
                                 MessageBoxButtons.OK);
                         }
@@ -33,18 +33,18 @@ namespace Kostenmiete
                         {
                             MessageBox.Show("Die vorhandene Substanz darf maximal 100.000 €/m² betragen.", "Falsche Eingabe",
                                 MessageBoxButtons.OK);
-                            flag = false;
+                            gueltig = false;
                         }
                         else if (cbAendern.SelectedIndex == 0)
                         {
                             m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month = Convert.ToDouble(tbAendern.Text);
-                            flag2 = true;
+                            uebernommen = true;
                         }
                         else if (cbAendern.SelectedIndex == 1)
                         {
                             m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month =
                                 Convert.ToDouble(tbAendern.Text) / Convert.ToDouble(tbWohnFlaeche.Text);
-                            flag2 = true;
+                            uebernommen = true;
                         }
 
                         if (cbGrund.SelectedIndex == 0 && !double.IsNaN(Module1.zahl(tbGrund.Text)))
@@ -80,8 +80,8 @@ namespace Kostenmiete
                             }
                         }
 
-                        pruefen = flag;
-                        leeren = !flag;
+                        pruefen = gueltig;
+                        leeren = !gueltig;
                         break;
                     case 1:
                         if (cbAendern.SelectedIndex == 0)
@@ -92,7 +92,7 @@ namespace Kostenmiete
                                 m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent = Convert.ToDouble(tbAendern.Text);
                                 m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent = Convert.ToDouble(tbAendern.Text);
 
-                                flag2 = true;
+                                uebernommen = true;
                             }
                             else
                             {
@@ -115,7 +115,7 @@ namespace Kostenmiete
                                     m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                                 m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent =
                                     m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent;
-                                flag2 = true;
+                                uebernommen = true;
                             }
                             else
                             {
@@ -134,7 +134,7 @@ namespace Kostenmiete
                                 Convert.ToDouble(tbAendern.Text) / m_pDaten.m_VorhandeneSubstanz.Substanz.Sum.month * 100.0;
                             m_pDaten.m_Kredit.Substanz.Credit_1.Sum.percent =
                                 m_pDaten.m_VorhandeneSubstanz.Substanz.FKapital.percent;
-                            flag2 = true;
+                            uebernommen = true;
                         }
 
                         pruefen = true;
@@ -172,29 +172,29 @@ namespace Kostenmiete
                         berechnen = true;
                         break;
                     case 6:
-                        flag = false;
+                        gueltig = false;
                         if (Module1.pruefeBereich(tbAendern.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
-                            flag = true;
+                            gueltig = true;
                         }
 
                         if (tbAendernPerc2.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc2.Text, 0.1, 100.0))
                         {
-                            flag = true;
+                            gueltig = true;
                             m_pDaten.m_Kredit.Substanz.Credit_2.Tilgung.percent = Convert.ToDouble(tbAendernPerc2.Text);
                         }
 
                         if (tbAendernPerc3.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc3.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_Kredit.Substanz.Credit_3.Tilgung.percent = Convert.ToDouble(tbAendernPerc3.Text);
-                            flag = true;
+                            gueltig = true;
                         }
 
                         m_pDaten.m_Kredit.Substanz.Credit_1.Tilgung.percent = m_pDaten.m_VorhandeneSubstanz.Annuitaet.Tilgung.percent;
-                        flag2 = true;
-                        pruefen = flag;
-                        leeren = !flag;
+                        uebernommen = true;
+                        pruefen = gueltig;
+                        leeren = !gueltig;
                         break;
                     case 9:
                         m_pDaten.m_VorhandeneSubstanz.Eigenkapital.percent = Convert.ToDouble(tbAendern.Text);
@@ -269,7 +269,7 @@ namespace Kostenmiete
                                 m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent =
                                     Convert.ToDouble(tbAendern.Text);
                                 m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent = Convert.ToDouble(tbAendern.Text);
-                                flag2 = true;
+                                uebernommen = true;
                             }
                             else
                             {
@@ -291,7 +291,7 @@ namespace Kostenmiete
                                     m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                                 m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent =
                                     m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent;
-                                flag2 = true;
+                                uebernommen = true;
                             }
                             else
                             {
@@ -310,7 +310,7 @@ namespace Kostenmiete
                                 Convert.ToDouble(tbAendern.Text) / m_pDaten.m_Investitionsaufwand.Substanz.Sum.month * 100.0;
                             m_pDaten.m_Kredit.Investition.Credit_1.Sum.percent =
                                 m_pDaten.m_Investitionsaufwand.Substanz.FKapital.percent;
-                            flag2 = true;
+                            uebernommen = true;
                         }
 
                         //Berechnung des FKapitals Ende;
@@ -354,29 +354,29 @@ namespace Kostenmiete
                         berechnen = true;
                         break;
                     case 20:
-                        flag = false;
+                        gueltig = false;
                         if (Module1.pruefeBereich(tbAendern.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent = Convert.ToDouble(tbAendern.Text);
-                            flag = true;
+                            gueltig = true;
                         }
 
                         if (tbAendernPerc2.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc2.Text, 0.1, 100.0))
                         {
-                            flag = true;
+                            gueltig = true;
                             m_pDaten.m_Kredit.Investition.Credit_2.Tilgung.percent = Convert.ToDouble(tbAendernPerc2.Text);
                         }
 
                         if (tbAendernPerc3.Text != "Prozent" && Module1.pruefeBereich(tbAendernPerc3.Text, 0.1, 100.0))
                         {
                             m_pDaten.m_Kredit.Investition.Credit_3.Tilgung.percent = Convert.ToDouble(tbAendernPerc3.Text);
-                            flag = true;
+                            gueltig = true;
                         }
 
                         m_pDaten.m_Kredit.Investition.Credit_1.Tilgung.percent = m_pDaten.m_Investitionsaufwand.Annuitaet.Tilgung.percent;
-                        flag2 = true;
-                        pruefen = flag;
-                        leeren = !flag;
+                        uebernommen = true;
+                        pruefen = gueltig;
+                        leeren = !gueltig;
                         break;
                     case 23:
                         m_pDaten.m_Investitionsaufwand.Eigenkapital.percent = Convert.ToDouble(tbAendern.Text);
@@ -553,7 +553,7 @@ namespace Kostenmiete
                     tbAendern.Clear();
                     tbAendern.Select();
                 }
-                else if (berechnen || pruefen && flag2)
+                else if (berechnen || pruefen && uebernommen)
                 {
                     m_pDaten.calcVorhandeneSubstanz();
                     m_pDaten.calcInvestitionsAufwand();
